@@ -6,13 +6,9 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml; 
 
-using M800_Configuration_Tool.Device;
-using M800_Configuration_Tool.Forms_Tool;
 
 namespace M800_Configuration_Tool
 {
-    using static M800_Configuration_Tool.CNetPack;
-
     /// <summary>
     /// EEPROM字段的数据结构
     /// </summary>

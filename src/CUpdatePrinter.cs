@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 
 using System.Windows.Forms;
 
-using SensorICP_Sdk;
 
 namespace M800_Configuration_Tool
 {

@@ -834,4 +834,132 @@ namespace M800_Configuration_Tool
         MAX_DLI_STRESS_ADJ_OPTION
     };
 
+    #region MESSAGE LIST
+    /// <summary>
+    /// Keys of the "Message" sheet of the translation workbook. The value picks the dialog style in
+    /// Form1.ShowMessageBox: String52 up to String72 are errors, String73 up to String76 are
+    /// questions. String5..String20 are the per-board progress texts, Error13..Error18 (0x40 + slot)
+    /// the per-board error messages.
+    /// </summary>
+    public enum STRTINGLIST : int
+    {
+        String1,
+        String2,
+        String3,
+        String4,
+        String5,
+        String6,
+        String7,
+        String8,
+        String9,
+        String10,
+        String11,
+        String12,
+        String13,
+        String14,
+        String15,
+        String16,
+        String17,
+        String18,
+        String19,
+        String20,
+        String21,
+        String22,
+        String23,
+        String24,
+        String25,
+        String26,
+        String27,
+        String28,
+        String29,
+        String30,
+        String31,
+        String32,
+        String33,
+        String34,
+        String35,
+        String36,
+        String37,
+        String38,
+        String39,
+        String40,
+        String41,
+        String42,
+        String43,
+        String44,
+        String45,
+        String46,
+        String47,
+        String48,
+        String49,
+        String50,
+        String51,
+        String52,
+        Error1,
+        Error2,
+        Error3,
+        Error4,
+        Error5,
+        Error6,
+        Error7,
+        Error8,
+        Error9,
+        Error10,
+        Error11,
+        Error12,
+        Error13,
+        Error14,
+        Error15,
+        Error16,
+        Error17,
+        Error18,
+        Error19,
+        Error20,
+        String72,
+        String73,
+        Question1,
+        Question2,
+        String76,
+    };
+    #endregion
+
+    public enum E_USER : int
+    {
+        ADMIN = 0,
+        USER_1,
+        USER_2,
+        USER_3,
+        USER_4,
+        USER_5,
+        USER_6,
+        USER_7,
+        USER_8,
+        USER_9,
+        Null = 0xFF,
+    };
+
+    /// <summary>
+    /// Board slots of the transmitter: slot = command - 1 for UM1U1..US5U1.
+    /// </summary>
+    public enum SLOTTYPE : int
+    {
+        BOARD_MB = 0,
+        SLAVE1_BOARD,
+        SLAVE2_BOARD,
+        SLAVE3_BOARD,
+        SLAVE4_BOARD,
+        SLAVE5_BOARD,
+        BOARD_SUM
+    };
+
+    public enum SLAVEBOARD : int
+    {
+        SLAVE1 = 0,
+        SLAVE2,
+        SLAVE3,
+        SLAVE4,
+        SLAVE5,
+        MAX_SLAVEBOARD
+    };
+
 }

@@ -3,19 +3,9 @@ namespace M800_Configuration_Tool
     using System;
     using System.Windows.Forms;
     using System.IO.Ports;
-    using Parameters;
-    using Protocol;
-    using Comms1;
 
     public partial class Form1 : Form
     {
-        public FormChannelSetup m_form_channelsetup;
-        public FormDisplay m_form_display;
-        public FormAnalogOutput m_form_analogoutput;
-        public FormSetpointRelay m_form_setpointrelay;
-        public FormPIDController m_form_PIDcontroller;
-        public FormRS485 m_form_RS485;
-
         //Replace M1 String inmeasureCombBox
 
         public void ReplaceM1StringInMeasureCombBoxs(UInt32 channel, int measureComboBox, UnitBase s)

@@ -9,7 +9,6 @@ using System.Diagnostics;
 using Microsoft.Win32;
 using System.Security.AccessControl;
 using System.Security.Principal;
-using WinUsbNet;
 
 
 

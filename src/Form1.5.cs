@@ -1,10 +1,6 @@
 using System;
-using System.IO.BACnet;
 using System.Windows.Forms;
-using M800_Configuration_Tool_RC1.Data_Structures;
-using NM800TestMenu;
 using System.Linq.Expressions;
-using NATools;
 
 namespace M800_Configuration_Tool
 {

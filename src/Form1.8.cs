@@ -129,7 +129,7 @@ namespace M800_Configuration_Tool
         /// Replaces the items and, when a language other than index 0 is active, translates them
         /// using the same translation as the owning form's linked key.
         /// </summary>
-        public static void ComboBoxAddRange(ComboBox cb, object[] data)
+        public static void ComboBoxAddRange(ComboBox cb, params object[] data)
         {
             cb.Items.Clear();
             cb.Items.AddRange(data);

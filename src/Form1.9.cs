@@ -13,34 +13,9 @@ namespace M800_Configuration_Tool
     public partial class Form1 : Form
     {
 
-        public IModelOP m_modelOP;
         public static bool isOnLoading = false;
         public static bool hasLoaded = false;
 
-        // Variables for UserManagement favorite menus management
-        public byte adminCheckedFavoriteMenus;
-        public byte user1CheckedFavoriteMenus;
-        public byte user2CheckedFavoriteMenus;
-        public byte user3CheckedFavoriteMenus;
-        public byte user4CheckedFavoriteMenus;
-        public byte user5CheckedFavoriteMenus;
-        public byte user6CheckedFavoriteMenus;
-        public byte user7CheckedFavoriteMenus;
-        public byte user8CheckedFavoriteMenus;
-        public byte user9CheckedFavoriteMenus;
-        public byte OneChannelMeterActiveSensorType;
-
-        // Forms
-        public FormParameter m_form_parameter;
-        public FormSensorAlarm m_form_sensoralarm;
-        public FormUserManagement m_form_usermanagement;
-        public FormRS485 m_form_RS485;
-        public FormBusSetting m_form_bussetting;
-
-        // Global Data
-        // buffer for updated by the machine
-        public CUpdateBuffer m_UpdateBuffer;
-        public CUpdatePrinter m_UpdatePrinter;
         #region uiUpdate
         public void UpdateProfiNetSetupUI()
         {

@@ -1,4 +1,3 @@
-using M800_Configuration_Tool.DataForm;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using M800_Configuration_Tool.SubForm;
 
 namespace M800_Configuration_Tool
 {

@@ -97,14 +97,9 @@ namespace M800_Configuration_Tool
 
             return flag;
         }
-        /// <summary>
-        /// The index of each entry is the pressure unit code: mbar = 0, torr = 1, kPa = 2, bar = 3,
-        /// psi = 4.
-        /// </summary>
-        static public object[] O2_PressureUnits = { "mbar", "torr", "kPa","bar", "psi" };
         #region  unit convert
         /// <summary>
-        /// 壓力換算公式: mbar = 0, torr = 1, kPa = 2, bar = 3, psi = 4
+        /// 壓力換算公式: mbar = 0, mmHg = 1, kPa = 2, hPa = 3, psi = 4
         /// </summary>
         public static float other2mbar(int pressureUnit, float valueInmbar)
         {

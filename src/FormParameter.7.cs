@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 
 namespace M800_Configuration_Tool
 {
-    public partial class FormParameter : Form, ISubForm
+    public partial class FormParameter : ISubForm
     {
         /// <summary>
         /// Combo item order fixes each SelectedIndex, so reordering items changes the indexes.

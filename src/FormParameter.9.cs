@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using M800_Configuration_Tool.ChemUI;
 using System.Drawing;
 
 namespace M800_Configuration_Tool

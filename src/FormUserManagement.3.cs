@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
 using System.IO.Ports;
-using USBClassLibrary;
-using clsSharedConstNLibrary;
 
 namespace M800_Configuration_Tool
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using element;
 namespace M800_Configuration_Tool
 {
     public partial class FormUserManagement : ISubForm

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace M800_Configuration_Tool
 {
-    public abstract class IModelOP
+    public abstract partial class IModelOP
     {
         protected Form1 form1;
         protected bool[] EnableISMChannel;

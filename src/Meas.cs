@@ -6,6 +6,59 @@ using System.Windows.Forms;
 namespace M800_Configuration_Tool
 {
     /// <summary>
+    /// Measurement choice for a drop-down; Value is the E_MEAID value, i.e. channel * 6 + measurement.
+    /// </summary>
+    public class MeasBase : ComboBoxItemBase
+    {
+        readonly string name;
+        readonly int value;
+
+        protected MeasBase(string n, E_MEAID id)
+        {
+            this.name = n;
+            this.value = (int)id;
+            base._display = name;
+        }
+
+        public override int Value
+        {
+            get
+            {
+                return this.value;
+            }
+        }
+
+        public override string Name
+        {
+            get
+            {
+                return this.name;
+            }
+        }
+
+        public override void SetComboBox(System.Windows.Forms.ComboBox cb, int value)
+        {
+            Meas.SetSelectedMeas(cb, value);
+        }
+    }
+
+    public class Meas_1 : MeasBase
+    {
+        public Meas_1() : base("M1", E_MEAID.M_01)
+        {
+
+        }
+    }
+
+    public class Meas_2 : MeasBase
+    {
+        public Meas_2() : base("M2", E_MEAID.M_02)
+        {
+
+        }
+    }
+
+    /// <summary>
     /// Each subclass fixes one E_MEAID and a display label; labels repeat M1 to M6 per channel, so
     /// only the id tells two channels apart.
     /// </summary>

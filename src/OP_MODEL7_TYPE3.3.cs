@@ -11,7 +11,7 @@ namespace M800_Configuration_Tool
     /// every per-output control by name, so the form must contain controls a1… through aN for each
     /// enabled flag.
     /// </summary>
-    public class OP_MODEL7_TYPE3 : OP_TYPE3
+    public partial class OP_MODEL7_TYPE3 : OP_TYPE3
     {
         // AOUT UI更新
         public override void UpdateAnalogSetupUI()

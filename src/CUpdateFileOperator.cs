@@ -1,0 +1,8 @@
+using System;
+
+namespace M800_Configuration_Tool
+{
+    public class CUpdateFileOperator
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Windows.Forms;
+
+namespace M800_Configuration_Tool
+{
+    public partial class frmProgressBar : Form
+    {
+        public frmProgressBar()
+        {
+        }
+    }
+}
