@@ -563,6 +563,18 @@ namespace M800_Configuration_Tool
         }
 
         /// <summary>
+        /// Main board addresses read outside the file-system tables.
+        /// </summary>
+        public enum E_EEPROM_ADDR
+        {
+            /// <summary>
+            /// The one-channel meter's active sensor type: the byte that
+            /// SaveMeasurementSetupOnPage_4_InBuffer writes at the channel setup address.
+            /// </summary>
+            ONECHANNELMETER_ACTIVESENSORTYPE = (int)CUpdateEeprom.EEPROM_MFIELD.ADDR_CHANSETUP_CHANNEL
+        }
+
+        /// <summary>
         /// channel info data
         /// </summary>
         public struct CfgData_ChannelInfo

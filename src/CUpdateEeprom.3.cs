@@ -999,5 +999,140 @@ namespace M800_Configuration_Tool
 
         }
 
+        /// <summary>
+        /// Page numbers of the file-system tables. A table entry's address is page × page size +
+        /// offset, with 256-byte pages on the main and fieldbus boards and 32-byte pages on the
+        /// other plug-in boards.
+        /// </summary>
+        public enum EEPROM_PAGE_NUM
+        {
+            NVMEM_PAGENUM_0 = 0,
+            NVMEM_PAGENUM_1 = 1,
+            NVMEM_PAGENUM_2 = 2,
+            NVMEM_PAGENUM_3 = 3,
+            NVMEM_PAGENUM_4 = 4,
+            NVMEM_PAGENUM_5 = 5,
+            NVMEM_PAGENUM_6 = 6,
+            NVMEM_PAGENUM_7 = 7,
+            NVMEM_PAGENUM_8 = 8,
+            NVMEM_PAGENUM_9 = 9,
+            NVMEM_PAGENUM_10 = 10,
+            NVMEM_PAGENUM_11 = 11,
+            NVMEM_PAGENUM_12 = 12,
+            NVMEM_PAGENUM_13 = 13,
+            NVMEM_PAGENUM_14 = 14,
+            NVMEM_PAGENUM_15 = 15,
+            NVMEM_PAGENUM_16 = 16,
+            NVMEM_PAGENUM_17 = 17,
+            NVMEM_PAGENUM_18 = 18,
+            NVMEM_PAGENUM_19 = 19,
+            NVMEM_PAGENUM_20 = 20,
+            NVMEM_PAGENUM_21 = 21,
+            NVMEM_PAGENUM_22 = 22,
+            NVMEM_PAGENUM_23 = 23,
+            NVMEM_PAGENUM_24 = 24,
+            NVMEM_PAGENUM_25 = 25,
+            NVMEM_PAGENUM_26 = 26,
+            NVMEM_PAGENUM_27 = 27,
+            NVMEM_PAGENUM_28 = 28,
+            NVMEM_PAGENUM_29 = 29,
+            NVMEM_PAGENUM_30 = 30,
+            NVMEM_PAGENUM_31 = 31,
+            NVMEM_PAGENUM_32 = 32,
+            NVMEM_PAGENUM_33 = 33,
+            NVMEM_PAGENUM_34 = 34,
+            NVMEM_PAGENUM_35 = 35,
+            NVMEM_PAGENUM_36 = 36,
+            NVMEM_PAGENUM_37 = 37,
+            NVMEM_PAGENUM_38 = 38,
+            NVMEM_PAGENUM_39 = 39,
+            NVMEM_PAGENUM_40 = 40,
+            NVMEM_PAGENUM_41 = 41,
+            NVMEM_PAGENUM_42 = 42,
+            NVMEM_PAGENUM_43 = 43,
+            NVMEM_PAGENUM_44 = 44,
+            NVMEM_PAGENUM_45 = 45,
+            NVMEM_PAGENUM_46 = 46,
+            NVMEM_PAGENUM_47 = 47,
+            NVMEM_PAGENUM_48 = 48,
+            NVMEM_PAGENUM_49 = 49,
+            NVMEM_PAGENUM_50 = 50,
+            NVMEM_PAGENUM_51 = 51,
+            NVMEM_PAGENUM_52 = 52,
+            NVMEM_PAGENUM_53 = 53,
+            NVMEM_PAGENUM_54 = 54,
+            NVMEM_PAGENUM_55 = 55,
+            NVMEM_PAGENUM_56 = 56,
+            NVMEM_PAGENUM_57 = 57,
+            NVMEM_PAGENUM_58 = 58,
+            NVMEM_PAGENUM_59 = 59,
+            NVMEM_PAGENUM_60 = 60,
+            NVMEM_PAGENUM_61 = 61,
+            NVMEM_PAGENUM_62 = 62,
+            NVMEM_PAGENUM_63 = 63,
+            NVMEM_PAGENUM_64 = 64,
+            NVMEM_PAGENUM_65 = 65,
+            NVMEM_PAGENUM_66 = 66,
+            NVMEM_PAGENUM_67 = 67,
+            NVMEM_PAGENUM_68 = 68,
+            NVMEM_PAGENUM_69 = 69,
+            NVMEM_PAGENUM_70 = 70,
+            NVMEM_PAGENUM_71 = 71,
+            NVMEM_PAGENUM_72 = 72,
+            NVMEM_PAGENUM_73 = 73,
+            NVMEM_PAGENUM_74 = 74,
+            NVMEM_PAGENUM_75 = 75,
+            NVMEM_PAGENUM_76 = 76
+        }
+
+        /// <summary>
+        /// Page 0 offsets of the flow and output board's flag bytes. The values are not given
+        /// anywhere in this code: they are packed from offset 0 in table order (the
+        /// configuration flag takes 2 bytes).
+        /// </summary>
+        public enum EEPROM_O4FLOW2FIELD
+        {
+            ADDR_CONF_DATA_DEFAULT_FLAG = 0, //2 Byte
+            ADDR_SLAVE_SW_UPDATEFLAG = 2, //1 Byte
+            ADDR_SLAVE_PRODUCTION_UPDATEFLAG = 3 //1 Byte
+        }
+
+        /// <summary>
+        /// Page 0 offsets of the turbidity board's flag bytes, packed the same way in table order
+        /// (the two data flags take 2 bytes each).
+        /// </summary>
+        public enum EEPROM_TURBIDITYFIELD
+        {
+            ADDR_CONF_DATA_DEFAULT_FLAG = 0, //2 Byte
+            ADDR_TURBIDITY_DATA_DEFAULT_FLAG = 2, //2 Byte
+            ADDR_SLAVE_SW_UPDATEFLAG = 4, //1 Byte
+            ADDR_SLAVE_PRODUCTION_UPDATEFLAG = 5 //1 Byte
+        }
+
+        /// <summary>
+        /// Offset within page 5 of the differential pressure board. The table adds it to page 5's
+        /// start, so it is 0 here; the slave address then lands at 5 × 32 = 160, where
+        /// SaveDPParametersInSlaveBuffer writes it.
+        /// </summary>
+        public enum EEPROM_DPFIELD
+        {
+            ADDR_PAGE_5_START = 0
+        }
+
+        /// <summary>
+        /// Page 0 offsets of the fieldbus board. SN, PN, SW and HW sit where DecodeEeprom reads
+        /// the "30483425" board (28, 45, 56, 68). The stack type takes byte 0 and the 12-byte
+        /// firmware version ends right before the SN, as the identity fields are packed.
+        /// </summary>
+        public enum EEPROM_PNEIP_FIELD
+        {
+            ADDR_BUS_STACK_TYPE = 0, //1 Byte
+            ADDR_STACK_LFW_VER = 16, //12 Byte
+            ADDR_SLAVEBOARD_SN = 28, //17 Byte
+            ADDR_SLAVEBOARD_PN = 45, //11 Byte
+            ADDR_SLAVEBOARD_SW = 56, //12 Byte
+            ADDR_SLAVEBOARD_HW = 68 //12 Byte
+        }
+
     }
 }

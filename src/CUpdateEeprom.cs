@@ -441,12 +441,20 @@ namespace M800_Configuration_Tool
 
 							// Calculate the EEPROM Back-Up header CRC at Sub Board
 							CRCInitVal = 0xffff;
-							for (i = 0; i < 4; i++)
+							// The "30483425" board has 256-byte pages and keeps its identity in page 0,
+							// so its CRC goes at 254; the 32-byte CRC offsets would land inside its SW.
+							if (m_RemoteHeader.SHeadCfg.SlaveBoardPN[slaveidx] != null && m_RemoteHeader.SHeadCfg.SlaveBoardPN[slaveidx].Contains("30483425"))
 							{
-								// Only the 32-byte pages 1 to 4 (offsets 32, 64, 96 and 128) get a
-								// CRC, each over 30 bytes. Page 0 is not covered, although the
-								// alternate layout writes its SN starting at offset 28.
-								CRC_SetCRC16_CCITT(ref buffer[(int)slotidx], (ushort)((i + 1) * CONF_PAGE_SIZE_32), 30, CRCInitVal);
+								CRC_SetCRC16_CCITT(ref buffer[(int)slotidx], 0, CONF_PAGE_SIZE_256 - 2, CRCInitVal);
+							}
+							else
+							{
+								for (i = 0; i < 4; i++)
+								{
+									// Only the 32-byte pages 1 to 4 (offsets 32, 64, 96 and 128)
+									// get a CRC, each over 30 bytes.
+									CRC_SetCRC16_CCITT(ref buffer[(int)slotidx], (ushort)((i + 1) * CONF_PAGE_SIZE_32), 30, CRCInitVal);
+								}
 							}
 
 							slaveidx++;
@@ -739,6 +747,306 @@ namespace M800_Configuration_Tool
 			bool res = NVMem_FS_Decode(fsId, index, ref v, boardIdx);
             val = (byte)Convert.ChangeType(v, typeof(byte));
             return res;
+		}
+
+		/// <summary>
+		/// Wrapper for text and byte-array parameters. The caller's array must hold at least Length
+		/// bytes; the decoder fills it in place.
+		/// </summary>
+		public bool NVMem_FS_Decode_Ext(object fsId, int index, ref byte[] val, int boardIdx)
+		{
+			object v = val;
+			return NVMem_FS_Decode(fsId, index, ref v, boardIdx);
+		}
+
+		/// <summary>
+		/// Wrapper for 16-bit parameters, converting back to ushort like the byte wrapper.
+		/// </summary>
+		public bool NVMem_FS_Decode_Ext(object fsId, int index, ref ushort val, int boardIdx)
+		{
+			object v = val;
+			bool res = NVMem_FS_Decode(fsId, index, ref v, boardIdx);
+			val = (ushort)Convert.ChangeType(v, typeof(ushort));
+			return res;
+		}
+
+		/// <summary>
+		/// Wrapper for 32-bit parameters, converting back to uint like the byte wrapper.
+		/// </summary>
+		public bool NVMem_FS_Decode_Ext(object fsId, int index, ref uint val, int boardIdx)
+		{
+			object v = val;
+			bool res = NVMem_FS_Decode(fsId, index, ref v, boardIdx);
+			val = (uint)Convert.ChangeType(v, typeof(uint));
+			return res;
+		}
+
+		/// <summary>
+		/// Wrapper for float parameters, converting back to float like the byte wrapper.
+		/// </summary>
+		public bool NVMem_FS_Decode_Ext(object fsId, int index, ref float val, int boardIdx)
+		{
+			object v = val;
+			bool res = NVMem_FS_Decode(fsId, index, ref v, boardIdx);
+			val = (float)Convert.ChangeType(v, typeof(float));
+			return res;
+		}
+
+		/// <summary>
+		/// Table entry for an id, chosen by the id's enum type as in NVMem_FS_Decode.
+		/// </summary>
+		private static S_NVMEM_DATA_RES NVMem_FS_GetRes(object fsId)
+		{
+			var type = fsId.GetType();
+			if (type == typeof(EEPROM_M_FS_ID))
+				return NVMem_M_FS_Table[(int)fsId];
+			else if (type == typeof(EEPROM_TURBIDITY_FS_ID))
+				return NVMem_TURBIDITY_FS_Table[(int)fsId];
+			else if (type == typeof(EEPROM_DP_FS_ID))
+				return NVMem_DP_FS_Table[(int)fsId];
+			else if (type == typeof(EEPROM_PN_FS_ID))
+				return NVMem_PNEIP_FS_Table[(int)fsId];
+			else
+				return NVMem_O4FLOW2_FS_Table[(int)fsId];
+		}
+
+		/// <summary>
+		/// Buffer slot of the board an id belongs to: main board ids live in slot 0, flow and
+		/// output board ids in slot 2 (CalculatSlave2BufferPageChecksum), and the turbidity,
+		/// differential pressure and fieldbus boards sit in slot 3 in every model.
+		/// </summary>
+		private static int NVMem_FS_GetBoardIdx(object fsId)
+		{
+			var type = fsId.GetType();
+			if (type == typeof(EEPROM_M_FS_ID))
+				return (int)SLOTTYPE.BOARD_MB;
+			else if (type == typeof(EEPROM_O4FLOW2_FS_ID))
+				return (int)SLOTTYPE.SLAVE2_BOARD;
+			else
+				return (int)SLOTTYPE.SLAVE3_BOARD;
+		}
+
+		/// <summary>
+		/// The inverse of NVMem_FS_Decode: writes one value to m_UpdateBuffer.EEPROMBuf[boardIdx]
+		/// at the address the decoder reads it from, with the same message, logbook and user
+		/// record rules. Text is written as ASCII, cut or padded with '\0' to strLen bytes.
+		/// Numbers are written in the machine's byte order, as BitConverter reads them back.
+		/// </summary>
+		private void NVMem_FS_Encode(object fsId, int index, object val, int boardIdx, int strLen)
+		{
+			int fsIdx = (int)fsId;
+			if (index == PARAMETER_NOT_NEED)
+			{
+				index = 0;
+			}
+			int paraIdx, byteIdx;
+			S_NVMEM_DATA_RES tmpRes = NVMem_FS_GetRes(fsId);
+			var type = fsId.GetType();
+			int pageSize;
+			byte[] tmpValueByte;
+
+			if (type == typeof(EEPROM_M_FS_ID))
+			{
+				pageSize = CONF_PAGE_SIZE_256;
+				if (fsIdx >= (int)EEPROM_M_FS_ID.ID_FS_MESSAGE_ID && fsIdx <= (int)EEPROM_M_FS_ID.ID_FS_MESSAGE_VALUE)
+				{
+					paraIdx = index / MAX_MESSAGE_EACH_PAGE + (int)tmpRes.Page;
+					byteIdx = (index % MAX_MESSAGE_EACH_PAGE) * NVMEM_ONEMSG_SIZE;
+				}
+				else if (fsIdx >= (int)EEPROM_M_FS_ID.ID_FS_LOGBOOK_ID && fsIdx <= (int)EEPROM_M_FS_ID.ID_FS_LOGBOOK_RESERVESTR)
+				{
+					paraIdx = index / MAX_LOGBOOKITEM_EACH_PAGE + (int)tmpRes.Page;
+					byteIdx = (index % MAX_LOGBOOKITEM_EACH_PAGE) * NVMEM_ONELOGBOOK_SIZE;
+				}
+				else if (fsIdx >= (int)EEPROM_M_FS_ID.ID_FS_USER_ID && fsIdx <= (int)EEPROM_M_FS_ID.ID_FS_USER_ACCESS)
+				{
+					paraIdx = (int)tmpRes.Page;
+					byteIdx = index * NVMEM_ONEUERMANAGEMENT_SIZE;
+				}
+				else
+				{
+					paraIdx = (int)tmpRes.Page;
+					byteIdx = index * tmpRes.Length;
+				}
+			}
+			else
+			{
+				pageSize = (type == typeof(EEPROM_PN_FS_ID)) ? CONF_PAGE_SIZE_256 : CONF_PAGE_SIZE_32;
+				paraIdx = (int)tmpRes.Page;
+				byteIdx = index * tmpRes.Length;
+			}
+
+			switch (tmpRes.DataType)
+			{
+				case INT8U_DATATYPE: // 8U
+					if (tmpRes.Length > 1)
+					{
+						byte[] src = (val is string) ? Encoding.ASCII.GetBytes((string)val) : (byte[])val;
+						tmpValueByte = new byte[strLen];
+						Array.Copy(src, tmpValueByte, Math.Min(src.Length, strLen));
+					}
+					else
+					{
+						tmpValueByte = new byte[] { Convert.ToByte(val) };
+					}
+					break;
+				case INT16U_DATATYPE: // 16U
+					tmpValueByte = BitConverter.GetBytes(Convert.ToUInt16(val));
+					break;
+				case INT32U_DATATYPE: // 32U
+					tmpValueByte = BitConverter.GetBytes(Convert.ToUInt32(val));
+					break;
+				case FP32_DATATYPE: // 32F
+					tmpValueByte = BitConverter.GetBytes(Convert.ToSingle(val));
+					break;
+				// An unknown DataType is not written, as the decoder does not read it.
+				default:
+					return;
+			}
+			Array.Copy(tmpValueByte, 0, m_UpdateBuffer.EEPROMBuf[boardIdx], paraIdx * pageSize + tmpRes.StartAddr + byteIdx, tmpValueByte.Length);
+		}
+
+		/// <summary>
+		/// Writes the CUpdatePrinter field of this name back into the EEPROM buffer, where
+		/// Cfg_DecodeCfgData read it from. The field's CfgData (FsId, category) comes from
+		/// m_mapData2CfgData, so GetMeterParameters must have run. Text is written at the
+		/// table length.
+		/// </summary>
+		public static void SaveDataToBuffer(string printerVarName)
+		{
+			CUpdateConfigData.CfgData cfg = CUpdatePrinter.GetInstance().m_mapData2CfgData[printerVarName];
+			SaveDataInBuffer(printerVarName, NVMem_FS_GetRes(cfg.FsId).Length);
+		}
+
+		/// <summary>
+		/// As SaveDataToBuffer, with text cut or padded to len bytes. An array field holds one
+		/// value per slot (slot i written at index i); a single value or string is the unindexed
+		/// item (index PARAMETER_NOT_NEED), as the decoder reads them.
+		/// </summary>
+		public static void SaveDataInBuffer(string varName, int len)
+		{
+			CUpdatePrinter printer = CUpdatePrinter.GetInstance();
+			CUpdateConfigData.CfgData cfg = printer.m_mapData2CfgData[varName];
+			object value = typeof(CUpdatePrinter).GetField(varName).GetValue(printer);
+			int boardIdx = NVMem_FS_GetBoardIdx(cfg.FsId);
+
+			Array values = value as Array;
+			if (values != null)
+			{
+				for (int i = 0; i < values.Length; i++)
+				{
+					GetInstance().NVMem_FS_Encode(cfg.FsId, i, values.GetValue(i), boardIdx, len);
+				}
+			}
+			else
+			{
+				GetInstance().NVMem_FS_Encode(cfg.FsId, PARAMETER_NOT_NEED, value, boardIdx, len);
+			}
+		}
+
+		/// <summary>
+		/// CRC-16/CCITT (polynomial 0x1021, most significant bit first, no final XOR) over
+		/// buf[start .. start+len-1], starting from init. The result is stored in the two bytes
+		/// right after the covered range, low byte first.
+		/// </summary>
+		public static void CRC_SetCRC16_CCITT(ref byte[] buf, int start, int len, ushort init)
+		{
+			ushort crc = init;
+			for (int i = start; i < start + len; i++)
+			{
+				crc ^= (ushort)(buf[i] << 8);
+				for (int bit = 0; bit < 8; bit++)
+				{
+					if ((crc & 0x8000) != 0)
+						crc = (ushort)((crc << 1) ^ 0x1021);
+					else
+						crc = (ushort)(crc << 1);
+				}
+			}
+			buf[start + len] = (byte)(crc & 0xFF);
+			buf[start + len + 1] = (byte)(crc >> 8);
+		}
+
+		/// <summary>
+		/// Recalculates the CRC of a 256-byte main board page: bytes 0 to 253, stored at 254.
+		/// </summary>
+		public void CalculatMainBoardPageChecksum(int page)
+		{
+			CRC_SetCRC16_CCITT(ref m_UpdateBuffer.EEPROMBuf[(int)SLOTTYPE.BOARD_MB], page * CONF_PAGE_SIZE_256, CONF_PAGE_SIZE_256 - 2, 0xffff);
+		}
+
+		/// <summary>
+		/// Recalculates the CRC of a 32-byte page of the board in slot 2 (the flow and output
+		/// board): bytes 0 to 29, stored at 30.
+		/// </summary>
+		public void CalculatSlave2BufferPageChecksum(int page)
+		{
+			CRC_SetCRC16_CCITT(ref m_UpdateBuffer.EEPROMBuf[(int)SLOTTYPE.SLAVE2_BOARD], page * CONF_PAGE_SIZE_32, CONF_PAGE_SIZE_32 - 2, 0xffff);
+		}
+
+		/// <summary>
+		/// Copies len bytes of src, from srcIdx, into the main board buffer at dstAddr.
+		/// </summary>
+		public void CopyArrayToParameterBuffer(int srcIdx, byte[] src, int dstAddr, int len)
+		{
+			Array.Copy(src, srcIdx, m_UpdateBuffer.EEPROMBuf[(int)SLOTTYPE.BOARD_MB], dstAddr, len);
+		}
+
+		/// <summary>
+		/// Copies len bytes of the main board buffer, from srcAddr, to the start of dst.
+		/// </summary>
+		public void CopyBufferContentsToArray(byte[] dst, int srcAddr, int len)
+		{
+			Array.Copy(m_UpdateBuffer.EEPROMBuf[(int)SLOTTYPE.BOARD_MB], srcAddr, dst, 0, len);
+		}
+
+		/// <summary>
+		/// The EEPROM layout version this tool reads and writes (4 ASCII characters, stored at
+		/// ADDR_EEPROM_VER). Its newest dated field is the HART short address, which the layout
+		/// notes as introduced with V1.07.
+		/// </summary>
+		public const string NVMEM_SUPPORTED_EEPROM_VER = "1.07";
+
+		/// <summary>
+		/// Checks the EEPROM version of the images in the buffer (main board page 1, offset 28).
+		/// </summary>
+		public bool NVMem_IsCurrentNvMemSupportedFromLocalInfo(out string errorMessage)
+		{
+			string eepromVer = Encoding.ASCII.GetString(m_UpdateBuffer.EEPROMBuf[(int)SLOTTYPE.BOARD_MB], (int)EEPROM_MFIELD.ADDR_EEPROM_VER, MAX_STRLEN_EEPROM_VER);
+			return NVMem_IsEepromVerSupported(eepromVer, out errorMessage);
+		}
+
+		/// <summary>
+		/// Checks the EEPROM version the transmitter reported (UM0U1).
+		/// </summary>
+		public bool NVMem_IsCurrentNvMemSupportedFromRemoteInfo(out string extraMsg, string eepromVer)
+		{
+			return NVMem_IsEepromVerSupported(eepromVer, out extraMsg);
+		}
+
+		/// <summary>
+		/// Records both versions in m_strTransmitterEepromVer and m_strCurrentTCTEepromVer and
+		/// returns true when they are equal. Otherwise the message is null when the transmitter
+		/// is newer than this tool (the generic Error19), and names the transmitter's version
+		/// when it is older (Error20, "###"), in the order String.Compare gives, as the callers
+		/// compare them.
+		/// </summary>
+		private bool NVMem_IsEepromVerSupported(string eepromVer, out string errorMessage)
+		{
+			m_strTransmitterEepromVer = eepromVer;
+			m_strCurrentTCTEepromVer = NVMEM_SUPPORTED_EEPROM_VER;
+			errorMessage = null;
+
+			int cmp = String.Compare(m_strCurrentTCTEepromVer, m_strTransmitterEepromVer);
+			if (cmp == 0)
+			{
+				return true;
+			}
+			if (cmp > 0)
+			{
+				errorMessage = m_strTransmitterEepromVer;
+			}
+			return false;
 		}
 	}
 }

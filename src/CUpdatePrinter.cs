@@ -1337,7 +1337,7 @@ namespace M800_Configuration_Tool
                             // unique across both categories. These cases unbox data.value straight
                             // into a scalar. Unboxing needs the exact boxed type, so a byte field
                             // whose value was boxed as int throws and ends the structure.
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {        
                                 case 146:
                                     // The unboxing cast needs a boxed byte exactly. Any other
@@ -1535,7 +1535,7 @@ namespace M800_Configuration_Tool
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.CHANNELNUM:
                             {
-                                switch (data.FsId)
+                                switch ((int)data.FsId)
                                 {
                                     case 26:
                                         // GetArrayValueAsString hands back a string[] as the same
@@ -1613,7 +1613,7 @@ namespace M800_Configuration_Tool
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.ISM_CHANNEL:
                             {
-                                switch (data.FsId)
+                                switch ((int)data.FsId)
                                 {
                                     /// ISM sensor comibined info, other info are listed at the code section bellow.
                                     case 53:
@@ -2202,7 +2202,7 @@ namespace M800_Configuration_Tool
                         /// Analog output.
                         case CUpdateConfigData.CFG_CATEGORY.AOUT:
                             
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 101:
                                     bAoutMeasure = GetArrayOfByte(data.value);
@@ -2259,7 +2259,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.DGTIPT:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 154:
                                     bDigitalInputState = GetArrayOfByte(data.value);
@@ -2268,7 +2268,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.MEASUREMENT:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 45:
                                     bMeasurementMode = GetArrayOfByte(data.value);
@@ -2365,7 +2365,7 @@ namespace M800_Configuration_Tool
                             break;
 
                         case CUpdateConfigData.CFG_CATEGORY.SP:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 114:
                                     bSPMeasure = GetArrayOfByte(data.value);
@@ -2411,7 +2411,7 @@ namespace M800_Configuration_Tool
                             break;
 
                         case CUpdateConfigData.CFG_CATEGORY.RELAY:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 127:
                                     bRelayState = GetArrayOfByte(data.value);
@@ -2432,7 +2432,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.FLOW_CHANNEL:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 97:
                                     fPipeID = GetArrayOfFloat(data.value);
@@ -2457,7 +2457,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.FAV_MENU_ID:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 244:
                                     // The favourite menu bytes get no map entry.
@@ -2469,7 +2469,7 @@ namespace M800_Configuration_Tool
                             break;
 
                         case CUpdateConfigData.CFG_CATEGORY.GEN_ALARM_EVT:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 231:
                                     bgAlarmEvents = GetArrayOfByte(data.value);
@@ -2478,7 +2478,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.ISM_ALARM_EVT:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 233:
                                     bISMChannelAlarmEvents = GetArrayOfByte(data.value);
@@ -2487,7 +2487,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.CLEANASSIGN:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 131:
                                     bCleanChannel = GetArrayOfByte(data.value);
@@ -2498,7 +2498,7 @@ namespace M800_Configuration_Tool
                             break;                        
 
                         case CUpdateConfigData.CFG_CATEGORY.PID:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
 
                                 case 174:
@@ -2557,7 +2557,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.PID_DOUBLE:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 179:
                                     bPIDRelay = GetArrayOfByte(data.value);
@@ -2586,7 +2586,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.USER_MNG:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 245:
                                     // This is a direct cast with no trimming. Any trailing NULs
@@ -2602,7 +2602,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.USER_MNGACCESS:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 case 247:
                                     // The value must already be a UInt32[], or the cast throws.
@@ -2612,7 +2612,7 @@ namespace M800_Configuration_Tool
                             }
                             break;
                         case CUpdateConfigData.CFG_CATEGORY.CONCENTRATION:
-                            switch (data.FsId)
+                            switch ((int)data.FsId)
                             {
                                 // Grid ids follow the set numbering in the NONE block: 419/420,
                                 // 424/425, 429/430 and 449/450 belong to sets 0 to 3.
@@ -2688,7 +2688,7 @@ namespace M800_Configuration_Tool
                     // This numbering is separate from the main board's. Ids such as 56, 57 and 62
                     // to 66 mean other values in ExtractParametersFromStructure. There is no clash
                     // only because this structure goes through its own switch.
-                    switch (data.FsId)
+                    switch ((int)data.FsId)
                     {
                         // Channel 2 ids are the channel 1 ids plus 17. Channel 1 uses 39 for type
                         // 1 slope, 40 for offset, 41 for type 2 slope, 42 and 43 for the points,

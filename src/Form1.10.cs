@@ -414,6 +414,29 @@ namespace M800_Configuration_Tool
         SENSOR_TYPE_SUM,                    // Maximum valid sensor type
 
         /// <summary>
+        /// ISM names of the same sensor codes: an ISM channel reports the plain code, so each
+        /// alias takes the value of its plain type and SENSOR_TYPE_SUM stays 22.
+        /// </summary>
+        SENSOR_TYPE_ISM_PH = SENSOR_TYPE_PH,
+        SENSOR_TYPE_ISM_O2HI = SENSOR_TYPE_O2HI,
+        SENSOR_TYPE_ISM_O2LOW = SENSOR_TYPE_O2LOW,
+        SENSOR_TYPE_ISM_O2TRACE = SENSOR_TYPE_O2TRACE,
+        SENSOR_TYPE_ISM_TOC = SENSOR_TYPE_TOC,
+        SENSOR_TYPE_ISM_COND2_RS = SENSOR_TYPE_COND2_RS,
+        SENSOR_TYPE_ISM_COND4_RS = SENSOR_TYPE_COND4_RS,
+        SENSOR_TYPE_ISM_COND2_1W = SENSOR_TYPE_COND2_1W,
+        SENSOR_TYPE_ISM_COND4_1W = SENSOR_TYPE_COND4_1W,
+        SENSOR_TYPE_ISM_FLOWHI = SENSOR_TYPE_FLOWHI,
+        SENSOR_TYPE_ISM_FLOWLOW = SENSOR_TYPE_FLOWLOW,
+        SENSOR_TYPE_ISM_FLOWTYPE2 = SENSOR_TYPE_FLOWTYPE2,
+        SENSOR_TYPE_ISM_OXYGEN_OPTICAL = SENSOR_TYPE_O2OPT,
+        SENSOR_TYPE_ISM_O3 = SENSOR_TYPE_O3,
+        SENSOR_TYPE_ISM_PHpNa = SENSOR_TYPE_PHPNA,
+        SENSOR_TYPE_ISM_O2MECSENS = SENSOR_TYPE_O2MECSENS,
+        SENSOR_TYPE_ISM_CO2 = SENSOR_TYPE_CO2,
+        SENSOR_TYPE_ISM_CO2HI = SENSOR_TYPE_CO2HI,
+
+        /// <summary>
         /// These status codes start at 240, leaving room for sensor types to grow up to 239 without
         /// clashing with them.
         /// </summary>
@@ -717,9 +740,10 @@ namespace M800_Configuration_Tool
         SENSORALARM_EVENTID_SHELF_LIFE_EXPIRED                 ,//40
         SENSORALARM_EVENTID_MEASURMENT_DIAGNOSTICS             ,//41
         SENSORALARM_EVENTID_ELECTRONICS_TEMPERATURE            ,//42
+        SENSORALARM_EVENTID_YN_DI_ALARM_OPERATION              ,//43 --> DI alarm operation (yes/no)
 
         /// <summary>
-        /// Equals 43, one past the electronics-temperature event at 42. Event 0 is the reserved
+        /// Equals 44, one past the DI alarm operation event at 43. Event 0 is the reserved
         /// sensor-disconnected alarm, so real events start at 1.
         /// </summary>
         MAX_SENSORALARM_EVENTID                                 //must be last one
@@ -961,5 +985,162 @@ namespace M800_Configuration_Tool
         SLAVE5,
         MAX_SLAVEBOARD
     };
+
+    #region COMPENSATION TABLE
+    /// <summary>
+    /// Index of a compensation list in Compensations.Map_Index_Compensation. The conductivity
+    /// table is 3, the literal that OP_TYPE3 uses for the same list.
+    /// </summary>
+    public enum E_COMPENSATIONTYPE : int
+    {
+        CONDUCTIVITY_TBL = 3,
+    };
+    #endregion
+
+    #region FILTER
+    /// <summary>
+    /// Position in a measurement filter list; only the manual entry, which enables the FP list,
+    /// is named.
+    /// </summary>
+    public enum E_FILTERSTATUS : int
+    {
+        MANUAL = 5,
+    };
+    #endregion
+
+    #region ANALOG OUTPUT (one-channel model)
+    /// <summary>
+    /// Zero-based analog output slots, used as array indexes.
+    /// </summary>
+    public enum a_out : int
+    {
+        AOUT1 = 0,
+        AOUT2,
+        AOUT3,
+        AOUT4,
+    };
+
+    /// <summary>
+    /// Position of the scaling type in an analog output type list.
+    /// </summary>
+    public enum aout_type : int
+    {
+        enMidrange = 0,
+        enMidrangeR = 1,
+        enRetransmit = 2,
+        enLogarithmic = 3,
+    };
+    #endregion
+
+    #region DEFAULT MEASUREMENTS OF THE SENSOR UNIT LISTS
+    /// <summary>
+    /// Each value is the position of that unit in the matching Units.*SensorUnits list, which is
+    /// the same position in its _1ChISM twin; position 0 is the "None" entry.
+    /// </summary>
+    public enum E_pH_Item : int
+    {
+        ISM_PH_PH = 1,
+        ISM_PH_T = 2,
+        ISM_PH_ORP = 4,
+        ISM_PH_RH = 6,
+        ISM_PH_EMF = 8,
+        ISM_PH_TIMER = 9,
+    };
+
+    public enum E_O2hi_Item : int
+    {
+        ISM_O2HI_DO = 1,
+        ISM_O2HI_T = 6,
+        ISM_O2HI_EMF = 9,
+        ISM_O2HI_TIMER = 11,
+        ISM_O2HI_RH = 12,
+        ISM_O2HI_SLOPE = 13,
+    };
+
+    public enum E_O2low_Item : int
+    {
+        ISM_O2LOW_O2 = 2,
+        ISM_O2LOW_T = 5,
+        ISM_O2LOW_EMF = 8,
+        ISM_O2LOW_TIMER = 10,
+        ISM_O2LOW_RH = 11,
+        ISM_O2LOW_SLOPE = 12,
+    };
+
+    public enum E_TOCsensor_ListItem : int
+    {
+        TOCsensor_Item_TOC = 1,
+        TOCsensor_Item_TIMER = 3,
+        TOCsensor_Item_EMF = 4,
+        TOCsensor_Item_RH = 6,
+    };
+
+    public enum E_Cond_ListItem : int
+    {
+        COND_ITEM_TEMPERATURE = 1,
+        COND_ITEM_RHO = 2,
+        COND_ITEM_TIMER = 4,
+        COND_ITEM_CONDUCTIVITY = 5,
+    };
+
+    public enum E_Flow_ListItem : int
+    {
+        FLOW_ITEM_FLOW = 1,
+        FLOW_ITEM_TEMP = 2,
+        FLOW_ITEM_RHO = 3,
+        FLOW_ITEM_OFFSET = 7,
+    };
+
+    public enum E_OpticalO2_ListItem : int
+    {
+        OpticalO2_Item_O2 = 2,
+        OpticalO2_Item_CAL_TIME = 10,
+        OpticalO2_Item_T = 12,
+        OpticalO2_Item_RH = 13,
+    };
+
+    public enum E_pHpNa_ListItem : int
+    {
+        pHpNaSensor_Item_PH = 1,
+        pHpNaSensor_Item_EMF = 2,
+        pHpNaSensor_Item_NA = 4,
+        pHpNaSensor_Item_TIMER = 8,
+        pHpNaSensor_Item_T = 9,
+        pHpNaSensor_Item_RH = 10,
+    };
+
+    public enum E_O2ppbSensor_ListItem : int
+    {
+        ppmO2Sensor_Item_O2 = 2,
+        ppmO2Sensor_Item_RawCurrent = 5,
+        ppmO2Sensor_Item_RH = 8,
+        ppmO2Sensor_Item_T = 10,
+        ppmO2Sensor_Item_SGA = 11,
+        ppmO2Sensor_Item_SGT = 12,
+    };
+
+    public enum E_HiCO2_ListItem : int
+    {
+        HiCO2_Item_CO2 = 3,
+        HiCO2_Item_RH = 5,
+        HiCO2_Item_T = 7,
+        HiCO2_Item_CO2_SIGNAL = 8,
+    };
+    #endregion
+
+    /// <summary>
+    /// Holder of the printer channel slots: CHANNEL1..CHANNEL4 are the per-channel array slots
+    /// 0..3 of CUpdatePrinter.
+    /// </summary>
+    public static class UpdatePrinter
+    {
+        public enum CHANNEL : int
+        {
+            CHANNEL1 = 0,
+            CHANNEL2,
+            CHANNEL3,
+            CHANNEL4,
+        };
+    }
 
 }

@@ -692,5 +692,20 @@ namespace M800_Configuration_Tool
             aouttemp = Units.array[(E_MEASUNITINDEX)mode];
             AUnit.Text = aouttemp.unitShow;
         }
+
+        /// <summary>
+        /// Shows a stored pair of limits in their boxes and the unit of measurement mode mode on
+        /// the unit label. count is the number of distinct boxes: 2 for a min/max pair, 1 when
+        /// both arguments name the same box.
+        /// </summary>
+        public void UpdateValueTextBoxWithUnit(float value1, float value2, int mode, Label unit, TextBox textBox1, TextBox textBox2, int count)
+        {
+            LoadAoutSPUnitComboBoxItems(mode, unit);
+            Helper.QuietInitControl(textBox1, value1);
+            if (count > 1)
+            {
+                Helper.QuietInitControl(textBox2, value2);
+            }
+        }
     }
 }

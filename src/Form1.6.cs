@@ -326,7 +326,7 @@ namespace M800_Configuration_Tool
 				CUpdateEeprom.SaveDataInBuffer(Helper.GetVarName(() => m_UpdatePrinter.s5_TocDatalogFilename),5);
 				CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bTocDatalogChM));
 				
-                m_UpdateEeprom.CalculatMainBoardPageChecksum(32);
+                m_UpdateEeprom.CalculatMainBoardPageChecksum(33);
             }
         }
 

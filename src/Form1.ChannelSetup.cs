@@ -253,6 +253,32 @@ namespace M800_Configuration_Tool
             return unitlist;
         }
 
+        /// <summary>
+        /// Fills the six unit boxes of a channel with the sensor's units and selects a default for
+        /// each: measurement m gets entry m (entry 0 being the empty choice) while the list has
+        /// it, entry 0 otherwise. All lists are filled before any is selected, because the Mode
+        /// handler reads the other boxes of the channel. A null list leaves the boxes empty.
+        /// </summary>
+        public void SetChannelDefaultUnits(E_CHANNELID chan, object[] units)
+        {
+            if (units == null)
+            {
+                return;
+            }
+            for (var meas = E_MEAID.M_01; meas < E_MEAID.M_06 + 1; meas++)
+            {
+                var ctrl = (ComboBox)Helper.GetControl(this, ComposeMeasurementControlName(chan, meas));
+                ctrl.Items.Clear();
+                Form1.ComboBoxAddRange(ctrl, units);
+            }
+            for (var meas = E_MEAID.M_01; meas < E_MEAID.M_06 + 1; meas++)
+            {
+                var ctrl = (ComboBox)Helper.GetControl(this, ComposeMeasurementControlName(chan, meas));
+                int index = (int)meas + 1;
+                ctrl.SelectedIndex = index < units.Length ? index : 0;
+            }
+        }
+
 
         public int GetChannelSensorType(int spChannelIndex)
         {
@@ -514,6 +540,21 @@ namespace M800_Configuration_Tool
             }
         }
 
+
+        /// <summary>
+        /// The time box of a measurement is used only by a TOC sensor, which IsTOCChan recognises
+        /// as sensor type 4 on a TOC model, so it is hidden for every other sensor. Channels 5
+        /// and 6 have no time boxes.
+        /// </summary>
+        private void HideTOCUnitCtrls(byte sensorType, ComboBox modeCtrl)
+        {
+            var timeCtrl = Helper.GetControl(this, modeCtrl.Name.Replace("Mode", "Time")) as TextBox;
+            if (timeCtrl == null)
+            {
+                return;
+            }
+            timeCtrl.Visible = m_modelOP.IsTOCModel && 4 == sensorType;
+        }
 
         private void tabChannel_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -1113,6 +1154,54 @@ namespace M800_Configuration_Tool
                 mainform.m_form_ISMSetup.ch2pHTTMInitial.Enabled = true;
                 mainform.m_form_ISMSetup.ch2pHTTMInitial.Text = mainform.m_UpdatePrinter.fpHTTMInitialValue[1].ToString();
             }
+        }
+
+        /// <summary>
+        /// Shared by channels 3 to 6: the channel digit is at index 7 of "comboCh3SensorType".
+        /// Like channel 2, the type is kept in the channel's own slot.
+        /// </summary>
+        private void comboCh3SensorType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboBox ctrl = (ComboBox)sender;
+            if (ctrl.SelectedIndex == -1)
+                return;
+
+            int chanIndex = ctrl.Name[7] - '1';
+            bChSensorType[chanIndex] = mainform.GetMeterSensorTypeFromComboboxIndex(ctrl);
+            if (mainform.m_UpdatePrinter.bSensorType != null)
+            {
+                mainform.m_UpdatePrinter.bSensorType[chanIndex] = bChSensorType[chanIndex];
+            }
+        }
+
+        /// <summary>
+        /// Shared by all six name boxes ("ch1Name" .. "ch6Name"). Channel 1 of the one-channel
+        /// mixed model keeps one name per active sensor type, as its other settings do.
+        /// </summary>
+        private void ch1Name_TextChanged(object sender, EventArgs e)
+        {
+            if (Form1.isOnLoading || mainform.m_UpdatePrinter.sChannelName == null)
+                return;
+
+            int chanIndex = ((TextBox)sender).Name[2] - '1';
+            if (chanIndex == 0 && m_modelOP.Is1ChMixModel)
+                chanIndex = mainform.OneChannelMeterActiveSensorType;
+            mainform.m_UpdatePrinter.sChannelName[chanIndex] = ((TextBox)sender).Text;
+        }
+
+        /// <summary>
+        /// Shared by all six auto flag boxes ("ch1SensorAutoFlag" .. "ch6SensorAutoFlag"), with
+        /// the same slot rule as the name.
+        /// </summary>
+        private void ch1SensorAutoFlag_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (Form1.isOnLoading || mainform.m_UpdatePrinter.bChannelSensorAutoFlag == null)
+                return;
+
+            int chanIndex = ((ComboBox)sender).Name[2] - '1';
+            if (chanIndex == 0 && m_modelOP.Is1ChMixModel)
+                chanIndex = mainform.OneChannelMeterActiveSensorType;
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bChannelSensorAutoFlag[chanIndex]);
         }
     }
 

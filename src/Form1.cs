@@ -98,7 +98,7 @@ namespace M800_Configuration_Tool
         public byte[] ABM2ConvertTableMeterToPC = new byte[6] { 0, 0, 1, 2, 3, 4 };
         public byte[] ABM3ConvertTableMeterToPC = new byte[6] { 0, 1, 0, 2, 3, 4 };
         public byte[] ABM4ConvertTableMeterToPC = new byte[6] { 0, 1, 2, 0, 3, 4 };
-        public byte[] ABM5ConvertTableMeterToPC = new byte[6] { 0, 1, 3, 3, 0, 4 };
+        public byte[] ABM5ConvertTableMeterToPC = new byte[6] { 0, 1, 2, 3, 0, 4 };
         public byte[] ABM6ConvertTableMeterToPC = new byte[6] { 0, 1, 2, 3, 4, 0 };
 
         public byte[] Channel2CHConvertMeterToPC = new byte[6] { 0, 0, 1, 2, 3, 4 };
@@ -596,6 +596,43 @@ namespace M800_Configuration_Tool
                 m_form_system.db5HW.Text = m_UpdateEeprom.m_LocalHeader.SHeadCfg.SlaveBoardHW[4];
                 m_form_system.db5SW.Text = m_UpdateEeprom.m_LocalHeader.SHeadCfg.SlaveBoardSW[4];
             }
+        }
+
+        //----------------------------------------------------------------
+        // Method    : ClearUIControls - clear the header fields
+        // Returns   : void
+        // Parameter : 
+        // Remark    : UpdateRemoteHeaderInfo refills only the boards the model has, so every
+        //             field is cleared first and no value of an earlier transmitter stays.
+        //--------------------------------------------------------------- History ---------
+        private void ClearUIControls()
+        {
+            m_form_system.meterPN.Text = string.Empty;
+            m_form_system.meterSN.Text = string.Empty;
+            m_form_system.mbPN.Text = string.Empty;
+            m_form_system.mbSN.Text = string.Empty;
+            m_form_system.mbHW.Text = string.Empty;
+            m_form_system.mbSW.Text = string.Empty;
+            m_form_system.db1PN.Text = string.Empty;
+            m_form_system.db1SN.Text = string.Empty;
+            m_form_system.db1HW.Text = string.Empty;
+            m_form_system.db1SW.Text = string.Empty;
+            m_form_system.db2PN.Text = string.Empty;
+            m_form_system.db2SN.Text = string.Empty;
+            m_form_system.db2HW.Text = string.Empty;
+            m_form_system.db2SW.Text = string.Empty;
+            m_form_system.db3PN.Text = string.Empty;
+            m_form_system.db3SN.Text = string.Empty;
+            m_form_system.db3HW.Text = string.Empty;
+            m_form_system.db3SW.Text = string.Empty;
+            m_form_system.db4PN.Text = string.Empty;
+            m_form_system.db4SN.Text = string.Empty;
+            m_form_system.db4HW.Text = string.Empty;
+            m_form_system.db4SW.Text = string.Empty;
+            m_form_system.db5PN.Text = string.Empty;
+            m_form_system.db5SN.Text = string.Empty;
+            m_form_system.db5HW.Text = string.Empty;
+            m_form_system.db5SW.Text = string.Empty;
         }
 
         //----------------------------------------------------------------

@@ -479,6 +479,12 @@ namespace M800_Configuration_Tool
         public byte[] bChSensorType = new byte[6];
 
         /// <summary>
+        /// Last accepted time of each ch{c}m{m}Time box, indexed (c - 1) * 6 + m - 1 for
+        /// channels 1 to 4; Time_TextChanged puts it back when a box gets text it refuses.
+        /// </summary>
+        private byte[] TOCTimeRegion = new byte[24];
+
+        /// <summary>
         /// m_modelOP is taken from the main form before InitializeComponent, so the model is
         /// already set if designer-wired handlers fire during setup.
         /// </summary>

@@ -668,5 +668,283 @@ namespace M800_Configuration_Tool
         {
             Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.fDOACT[3], string.Empty, 0, 170);
         }
+
+        private void ch1pHCIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            // CIP and SIP durations are accepted from CIP_DURATION_TIME_MIN to CIP_DURATION_TIME_MAX
+            // minutes, the same limits for pH, Cond1W and O2.
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.ipHCIPDurationTime[(int)mainform.OneChannelMeterActiveSensorType], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch2pHCIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.ipHCIPDurationTime[1], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch3pHCIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.ipHCIPDurationTime[2], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch4pHCIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.ipHCIPDurationTime[3], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch1pHSIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.ipHSIPDurationTime[(int)mainform.OneChannelMeterActiveSensorType], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch2pHSIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.ipHSIPDurationTime[1], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch3pHSIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.ipHSIPDurationTime[2], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch4pHSIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.ipHSIPDurationTime[3], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch1Cond1WCIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCond1WCIPDurationTime[(int)mainform.OneChannelMeterActiveSensorType], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch2Cond1WCIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCond1WCIPDurationTime[1], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch3Cond1WCIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCond1WCIPDurationTime[2], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch4Cond1WCIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCond1WCIPDurationTime[3], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch1Cond1WSIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCond1WSIPDurationTime[(int)mainform.OneChannelMeterActiveSensorType], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch2Cond1WSIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCond1WSIPDurationTime[1], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch3Cond1WSIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCond1WSIPDurationTime[2], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch4Cond1WSIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCond1WSIPDurationTime[3], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch1O2CIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iDOCIPDurationTime[(int)mainform.OneChannelMeterActiveSensorType], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch2O2CIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iDOCIPDurationTime[1], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch3O2CIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iDOCIPDurationTime[2], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch4O2CIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iDOCIPDurationTime[3], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch1O2SIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iDOSIPDurationTime[(int)mainform.OneChannelMeterActiveSensorType], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch2O2SIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iDOSIPDurationTime[1], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch3O2SIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iDOSIPDurationTime[2], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch4O2SIPDurationTime_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iDOSIPDurationTime[3], string.Empty, CIP_DURATION_TIME_MIN, CIP_DURATION_TIME_MAX);
+        }
+
+        private void ch1O2SIPTemp_TextChanged(object sender, EventArgs e)
+        {
+            // Nothing is stored while typing: ch1O2SIPTemp_Leave takes the finished value and
+            // checks it against the CIP temperature, as for every other SIP temperature.
+        }
+
+        private void ch2O2SIPTemp_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void ch3O2SIPTemp_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void ch4O2SIPTemp_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void ch1CO2HCIP_TextChanged(object sender, EventArgs e)
+        {
+            // The CO2 Hi CIP and SIP counts use the limits of the other sensors' counts, 0 to 254.
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HCipMax[(int)mainform.OneChannelMeterActiveSensorType], string.Empty, (ushort)0, (ushort)254);
+        }
+
+        private void ch2CO2HCIP_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HCipMax[1], string.Empty, (ushort)0, (ushort)254);
+        }
+
+        private void ch3CO2HCIP_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HCipMax[2], string.Empty, (ushort)0, (ushort)254);
+        }
+
+        private void ch4CO2HCIP_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HCipMax[3], string.Empty, (ushort)0, (ushort)254);
+        }
+
+        private void ch1CO2HSIP_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HSipMax[(int)mainform.OneChannelMeterActiveSensorType], string.Empty, (ushort)0, (ushort)254);
+        }
+
+        private void ch2CO2HSIP_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HSipMax[1], string.Empty, (ushort)0, (ushort)254);
+        }
+
+        private void ch3CO2HSIP_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HSipMax[2], string.Empty, (ushort)0, (ushort)254);
+        }
+
+        private void ch4CO2HSIP_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HSipMax[3], string.Empty, (ushort)0, (ushort)254);
+        }
+
+        private void ch1CO2HACT_TextChanged(object sender, EventArgs e)
+        {
+            // The CO2 Hi ACT is a ushort, limited to 0 to 170 like iOptDOACT.
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HACT[(int)mainform.OneChannelMeterActiveSensorType], string.Empty, (ushort)0, (ushort)170);
+        }
+
+        private void ch2CO2HACT_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HACT[1], string.Empty, (ushort)0, (ushort)170);
+        }
+
+        private void ch3CO2HACT_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HACT[2], string.Empty, (ushort)0, (ushort)170);
+        }
+
+        private void ch4CO2HACT_TextChanged(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.iCO2HACT[3], string.Empty, (ushort)0, (ushort)170);
+        }
+
+        private void ch1CO2HCIPTemp_Leave(object sender, EventArgs e)
+        {
+            // Paired with the CO2 Hi SIP box of the same channel, as the other CIP temperatures.
+            CIPTemp_Leave((TextBox)sender, this.ch1CO2HSIPTemp, ref mainform.m_UpdatePrinter.fCO2HCipTemp, (int)mainform.OneChannelMeterActiveSensorType);
+        }
+
+        private void ch2CO2HCIPTemp_Leave(object sender, EventArgs e)
+        {
+            CIPTemp_Leave((TextBox)sender, this.ch2CO2HSIPTemp, ref mainform.m_UpdatePrinter.fCO2HCipTemp, 1);
+        }
+
+        private void ch3CO2HCIPTemp_Leave(object sender, EventArgs e)
+        {
+            CIPTemp_Leave((TextBox)sender, this.ch3CO2HSIPTemp, ref mainform.m_UpdatePrinter.fCO2HCipTemp, 2);
+        }
+
+        private void ch4CO2HCIPTemp_Leave(object sender, EventArgs e)
+        {
+            CIPTemp_Leave((TextBox)sender, this.ch4CO2HSIPTemp, ref mainform.m_UpdatePrinter.fCO2HCipTemp, 3);
+        }
+
+        private void ch1CO2HSIPTemp_Leave(object sender, EventArgs e)
+        {
+            SIPTemp_Leave((TextBox)sender, this.ch1CO2HCIPTemp, ref mainform.m_UpdatePrinter.fCO2HSipTemp, (int)mainform.OneChannelMeterActiveSensorType);
+        }
+
+        private void ch2CO2HSIPTemp_Leave(object sender, EventArgs e)
+        {
+            SIPTemp_Leave((TextBox)sender, this.ch2CO2HCIPTemp, ref mainform.m_UpdatePrinter.fCO2HSipTemp, 1);
+        }
+
+        private void ch3CO2HSIPTemp_Leave(object sender, EventArgs e)
+        {
+            SIPTemp_Leave((TextBox)sender, this.ch3CO2HCIPTemp, ref mainform.m_UpdatePrinter.fCO2HSipTemp, 2);
+        }
+
+        private void ch4CO2HSIPTemp_Leave(object sender, EventArgs e)
+        {
+            SIPTemp_Leave((TextBox)sender, this.ch4CO2HCIPTemp, ref mainform.m_UpdatePrinter.fCO2HSipTemp, 3);
+        }
+
+        private void ch1CO2ClaveMax_TextChanged(object sender, EventArgs e)
+        {
+            // CO2ClaveMaxValue is an int array, so the count goes through a ushort with the
+            // 0 to 254 limits of the other autoclave counts.
+            ushort value = (ushort)mainform.m_UpdatePrinter.CO2ClaveMaxValue[(int)mainform.OneChannelMeterActiveSensorType];
+            Helper.InputNumberValue(sender, ref value, string.Empty, (ushort)0, (ushort)254);
+            mainform.m_UpdatePrinter.CO2ClaveMaxValue[(int)mainform.OneChannelMeterActiveSensorType] = value;
+        }
+
+        private void ch2CO2ClaveMax_TextChanged(object sender, EventArgs e)
+        {
+            ushort value = (ushort)mainform.m_UpdatePrinter.CO2ClaveMaxValue[1];
+            Helper.InputNumberValue(sender, ref value, string.Empty, (ushort)0, (ushort)254);
+            mainform.m_UpdatePrinter.CO2ClaveMaxValue[1] = value;
+        }
+
+        private void ch3CO2ClaveMax_TextChanged(object sender, EventArgs e)
+        {
+            ushort value = (ushort)mainform.m_UpdatePrinter.CO2ClaveMaxValue[2];
+            Helper.InputNumberValue(sender, ref value, string.Empty, (ushort)0, (ushort)254);
+            mainform.m_UpdatePrinter.CO2ClaveMaxValue[2] = value;
+        }
+
+        private void ch4CO2ClaveMax_TextChanged(object sender, EventArgs e)
+        {
+            ushort value = (ushort)mainform.m_UpdatePrinter.CO2ClaveMaxValue[3];
+            Helper.InputNumberValue(sender, ref value, string.Empty, (ushort)0, (ushort)254);
+            mainform.m_UpdatePrinter.CO2ClaveMaxValue[3] = value;
+        }
+
+        private void label724_Click(object sender, EventArgs e)
+        {
+            // The designer wires this label's Click; a click on a caption changes nothing.
+        }
     }
 }

@@ -112,6 +112,27 @@ namespace M800_Configuration_Tool
         {
             Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bpHStability[3]);
         }
+
+        private void ch1orpStability_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The ORP stability follows the same slot rule as the pH stability above.
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bpHOrpStability[(int)mainform.OneChannelMeterActiveSensorType]);
+        }
+
+        private void ch2orpStability_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bpHOrpStability[1]);
+        }
+
+        private void ch3orpStability_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bpHOrpStability[2]);
+        }
+
+        private void ch4orpStability_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bpHOrpStability[3]);
+        }
 		
         private void ch1IP_Leave(object sender, EventArgs e)
         {

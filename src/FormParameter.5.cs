@@ -644,6 +644,136 @@ namespace M800_Configuration_Tool
         {
             Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocCondSuspendPeak[3]);
         }
+
+        private void ch1TocAverageSuspendTemp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The temperature conditions write to bTocTempSuspendAve and bTocTempSuspendPeak.
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocTempSuspendAve[(int)mainform.OneChannelMeterActiveSensorType]);
+        }
+
+        private void ch2TocAverageSuspendTemp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocTempSuspendAve[1]);
+        }
+
+        private void ch3TocAverageSuspendTemp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocTempSuspendAve[2]);
+        }
+
+        private void ch4TocAverageSuspendTemp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocTempSuspendAve[3]);
+        }
+
+        private void ch1TocPeakSuspendTemp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocTempSuspendPeak[(int)mainform.OneChannelMeterActiveSensorType]);
+        }
+
+        private void ch2TocPeakSuspendTemp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocTempSuspendPeak[1]);
+        }
+
+        private void ch3TocPeakSuspendTemp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocTempSuspendPeak[2]);
+        }
+
+        private void ch4TocPeakSuspendTemp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocTempSuspendPeak[3]);
+        }
+
+        private void ch1TocDeltaSuspend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocSuspendDelta[(int)mainform.OneChannelMeterActiveSensorType]);
+        }
+
+        private void ch2TocDeltaSuspend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocSuspendDelta[1]);
+        }
+
+        private void ch3TocDeltaSuspend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocSuspendDelta[2]);
+        }
+
+        private void ch4TocDeltaSuspend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocSuspendDelta[3]);
+        }
+
+        private void ch1TocMinimumSuspend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocSuspendMin[(int)mainform.OneChannelMeterActiveSensorType]);
+        }
+
+        private void ch2TocMinimumSuspend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocSuspendMin[1]);
+        }
+
+        private void ch3TocMinimumSuspend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocSuspendMin[2]);
+        }
+
+        private void ch4TocMinimumSuspend_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocSuspendMin[3]);
+        }
+
+        private void ch1TocABHold_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The auto-balance hold is saved with the suspend settings on page 26.
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocAutoBalanceHold[(int)mainform.OneChannelMeterActiveSensorType]);
+        }
+
+        private void ch2TocABHold_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocAutoBalanceHold[1]);
+        }
+
+        private void ch3TocABHold_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocAutoBalanceHold[2]);
+        }
+
+        private void ch4TocABHold_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTocAutoBalanceHold[3]);
+        }
+
+        private void TurbidityCalSet_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bTurbidityCalType);
+        }
+
+        private void TurbidityName_Leave(object sender, EventArgs e)
+        {
+            // The unit name is stored as typed; the saver writes it into its text field on page 5.
+            mainform.m_UpdatePrinter.sTurbidityUnitName = TurbidityName.Text;
+        }
+
+        private void value4mA_Leave(object sender, EventArgs e)
+        {
+            // The 4 mA and 20 mA values scale the customer unit, so they may be negative. The
+            // limits match the nine characters the boxes take.
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.f4mAVal, string.Empty, -99999999f, 99999999f);
+        }
+
+        private void value20mA_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.f20mAVal, string.Empty, -99999999f, 99999999f);
+        }
+
+        private void customerUnit_Leave(object sender, EventArgs e)
+        {
+            mainform.m_UpdatePrinter.s4_20mAUnitName = customerUnit.Text;
+        }
         #endregion
     }
 }

@@ -825,5 +825,163 @@ namespace M800_Configuration_Tool
             catch (System.Exception)
             { }
         }
+
+        /// <summary>
+        /// Controls whose use depends on the setpoint type, in the order of the type flags below.
+        /// </summary>
+        private static readonly string[] SPTypeControls = { "v", "v2", "BOutsideLow", "BOutsideHIgh", "USP", "error", "r", "RelayH" };
+
+        /// <summary>
+        /// Enables the value, error, relay and hysteresis boxes the setpoint type uses, as the
+        /// setpoint update does: Low (2) uses v, High (1) uses v2, Outside and Inside (3, 4) the
+        /// band values, USP, UDSP, CIP and SIP (5 to 8) the USP value; every type from 1 to 8 uses
+        /// the error, relay and hysteresis boxes. The others are disabled and cleared, so type 0
+        /// (none) leaves them all off.
+        /// </summary>
+        private void EnableSPTypeControls(int spIndex, int type)
+        {
+            bool[] used = { type == 2, type == 1, type == 3 || type == 4, type == 3 || type == 4,
+                            type >= 5 && type <= 8, type >= 1 && type <= 8, type >= 1 && type <= 8, type >= 1 && type <= 8 };
+            for (int i = 0; i < SPTypeControls.Length; i++)
+            {
+                Control ctrl = Helper.GetControl(this, string.Format("sp{0}{1}", spIndex, SPTypeControls[i]));
+                ctrl.Enabled = used[i];
+                if (!used[i])
+                    Helper.QuietClearControl(ctrl);
+            }
+        }
+
+        /// <summary>
+        /// Called when a setpoint's signal is set to none: its type and every box that depends
+        /// on the type are cleared and disabled, and its unit labels emptied. The type box stays
+        /// enabled so that a type can be chosen again once a signal is.
+        /// </summary>
+        public void DisableControls(int spIndex)
+        {
+            Helper.QuietClearControl(Helper.GetControl(this, string.Format("sp{0}tp", spIndex)));
+            EnableSPTypeControls(spIndex, 0);
+            Helper.QuietClearControl(Helper.GetControl(this, string.Format("sp{0}_unit", spIndex)) as Label);
+            Helper.QuietClearControl(Helper.GetControl(this, string.Format("sp{0}_hysteresis_unit", spIndex)) as Label);
+        }
+
+        /// <summary>
+        /// Shared by the eight type boxes; "sp&lt;digit&gt;tp" gives the setpoint number.
+        /// </summary>
+        private void sp1tp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboBox cb = (ComboBox)sender;
+            if (Form1.isOnLoading || cb.SelectedIndex == -1)
+                return;
+            int index = cb.Name[2] - 49;
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bSPType[index]);
+            SetSPUnit(Helper.GetControl(this, string.Format("sp{0}_unit", index + 1)) as Label, mainform.m_UpdatePrinter.bSPType[index]);
+            EnableSPTypeControls(index + 1, mainform.m_UpdatePrinter.bSPType[index]);
+        }
+
+        /// <summary>
+        /// Stores a setpoint value box into values at its setpoint's slot when the text is a
+        /// number inside the range of the measurement chosen for that setpoint; otherwise the box
+        /// shows the stored value again.
+        /// </summary>
+        private void InputSetPointValue(object sender, float[] values)
+        {
+            if (Form1.isOnLoading)
+                return;
+            TextBox tb = (TextBox)sender;
+            int index = tb.Name[2] - 49;
+            try
+            {
+                ComboBox sig = Helper.GetControl(this, string.Format("sp{0}sig", index + 1)) as ComboBox;
+                ComboBox meas = Helper.GetControl(this, string.Format("sp{0}Meas", index + 1)) as ComboBox;
+                float value;
+                if (float.TryParse(tb.Text, out value) && CheckSetPointValueRange(sig.SelectedIndex, meas.SelectedIndex, value))
+                {
+                    values[index] = value;
+                    return;
+                }
+            }
+            catch (System.Exception)
+            { }
+            tb.Text = values[index].ToString();
+        }
+
+        private void sp1v_Leave(object sender, EventArgs e)
+        {
+            InputSetPointValue(sender, mainform.m_UpdatePrinter.fSPLowValue);
+        }
+
+        private void sp1v2_Leave(object sender, EventArgs e)
+        {
+            InputSetPointValue(sender, mainform.m_UpdatePrinter.fSPHighValue);
+        }
+
+        private void sp1BOutsideLow_Leave(object sender, EventArgs e)
+        {
+            InputSetPointValue(sender, mainform.m_UpdatePrinter.fSPBOLowValue);
+        }
+
+        private void sp1BOutsideHIgh_Leave(object sender, EventArgs e)
+        {
+            InputSetPointValue(sender, mainform.m_UpdatePrinter.fSPBOHighValue);
+        }
+
+        /// <summary>
+        /// The USP value is a percentage (SetSPUnit shows "%" for these types).
+        /// </summary>
+        private void sp1USP_Leave(object sender, EventArgs e)
+        {
+            if (Form1.isOnLoading)
+                return;
+            int index = ((TextBox)sender).Name[2] - 49;
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.fSPUSPEP[index], "%", 0f, 100f);
+        }
+
+        private void sp1RelayH_Leave(object sender, EventArgs e)
+        {
+            if (Form1.isOnLoading)
+                return;
+            int index = ((TextBox)sender).Name[2] - 49;
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.fSPRelayHys[index], string.Empty, 0f, float.MaxValue);
+        }
+
+        private void sp1error_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboBox cb = (ComboBox)sender;
+            if (Form1.isOnLoading || cb.SelectedIndex == -1)
+                return;
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bSPOverRange[cb.Name[2] - 49]);
+        }
+
+        /// <summary>
+        /// Stores the setpoint's relay and records it in Relays.sp&lt;n&gt;UsedRelay, as
+        /// UpdateUserInterface does after a load.
+        /// </summary>
+        private void sp1r_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboBox cb = (ComboBox)sender;
+            if (Form1.isOnLoading || cb.SelectedIndex == -1)
+                return;
+            int index = cb.Name[2] - 49;
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bSPRelay[index]);
+            Helper.SetStaticVariable<Relays, byte>(string.Format("sp{0}UsedRelay", index + 1), mainform.m_UpdatePrinter.bSPRelay[index]);
+        }
+
+        /// <summary>
+        /// Shared by the six "ch&lt;digit&gt;HoldRelay" boxes. Channel 1 of the one-channel mixed
+        /// model keeps its hold relay at the active sensor type's slot, as the setpoint update
+        /// reads it there; the choice is recorded in Relays.iSM&lt;n&gt;UsedHoldRelay.
+        /// </summary>
+        private void ch1HoldRelay_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboBox cb = (ComboBox)sender;
+            if (Form1.isOnLoading || cb.SelectedIndex == -1)
+                return;
+            int chanIndex = cb.Name[2] - 49;
+            int slot = chanIndex;
+            if (chanIndex == 0 && m_modelOP.Is1ChMixModel)
+                slot = mainform.OneChannelMeterActiveSensorType;
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bHoldRelativeRelay[slot]);
+            Helper.SetStaticVariable<Relays, byte>(string.Format("iSM{0}UsedHoldRelay", chanIndex + 1), mainform.m_UpdatePrinter.bHoldRelativeRelay[slot]);
+        }
     }
 }

@@ -192,6 +192,12 @@ namespace M800_Configuration_Tool
             }
         }
 
+        /// <summary>
+        /// The signs allowed in IDs and passwords besides letters and digits: the printable ASCII
+        /// punctuation, so every character stays one byte in the 8-byte fields.
+        /// </summary>
+        private const string PWDSignCharFilter = "!\"#$%&'()*+,-./:;<=>?@[\\]^_`{|}~";
+
         private void ID_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Any character that needs more than one UTF-8 byte is rejected first. Without this,
@@ -497,6 +503,285 @@ namespace M800_Configuration_Tool
             }
             byte selectedFav = mainform.user4CheckedFavoriteMenus;
             user4FavSelected.Text = selectedFav.ToString();
+        }
+
+        /// <summary>
+        /// Same four-favourite limit as adminFav_CheckedChanged, applied to user 5's counter and
+        /// label.
+        /// </summary>
+        private void user5Fav_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox cb = (CheckBox)sender;
+            if (cb.Checked) //If checked set 
+            {
+
+                if (mainform.user5CheckedFavoriteMenus < 4)
+                {
+                    mainform.user5CheckedFavoriteMenus += 1;
+                }
+                else
+                {
+                    // Unchecking re-enters this handler and decrements once. The increment below
+                    // cancels that, so the count stays at 4.
+                    cb.Checked = false;
+                    mainform.user5CheckedFavoriteMenus += 1;
+                }
+            }
+            else // Set unchecked
+            {
+                if (mainform.user5CheckedFavoriteMenus > 0)
+                {
+                    mainform.user5CheckedFavoriteMenus -= 1;
+                }
+            }
+            byte selectedFav = mainform.user5CheckedFavoriteMenus;
+            user5FavSelected.Text = selectedFav.ToString();
+        }
+
+        /// <summary>
+        /// Same four-favourite limit as adminFav_CheckedChanged, applied to user 6's counter and
+        /// label.
+        /// </summary>
+        private void user6Fav_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox cb = (CheckBox)sender;
+            if (cb.Checked) //If checked set 
+            {
+
+                if (mainform.user6CheckedFavoriteMenus < 4)
+                {
+                    mainform.user6CheckedFavoriteMenus += 1;
+                }
+                else
+                {
+                    // Unchecking re-enters this handler and decrements once. The increment below
+                    // cancels that, so the count stays at 4.
+                    cb.Checked = false;
+                    mainform.user6CheckedFavoriteMenus += 1;
+                }
+            }
+            else // Set unchecked
+            {
+                if (mainform.user6CheckedFavoriteMenus > 0)
+                {
+                    mainform.user6CheckedFavoriteMenus -= 1;
+                }
+            }
+            byte selectedFav = mainform.user6CheckedFavoriteMenus;
+            user6FavSelected.Text = selectedFav.ToString();
+        }
+
+        /// <summary>
+        /// Same four-favourite limit as adminFav_CheckedChanged, applied to user 7's counter and
+        /// label.
+        /// </summary>
+        private void user7Fav_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox cb = (CheckBox)sender;
+            if (cb.Checked) //If checked set 
+            {
+
+                if (mainform.user7CheckedFavoriteMenus < 4)
+                {
+                    mainform.user7CheckedFavoriteMenus += 1;
+                }
+                else
+                {
+                    // Unchecking re-enters this handler and decrements once. The increment below
+                    // cancels that, so the count stays at 4.
+                    cb.Checked = false;
+                    mainform.user7CheckedFavoriteMenus += 1;
+                }
+            }
+            else // Set unchecked
+            {
+                if (mainform.user7CheckedFavoriteMenus > 0)
+                {
+                    mainform.user7CheckedFavoriteMenus -= 1;
+                }
+            }
+            byte selectedFav = mainform.user7CheckedFavoriteMenus;
+            user7FavSelected.Text = selectedFav.ToString();
+        }
+
+        /// <summary>
+        /// Same four-favourite limit as adminFav_CheckedChanged, applied to user 8's counter and
+        /// label.
+        /// </summary>
+        private void user8Fav_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox cb = (CheckBox)sender;
+            if (cb.Checked) //If checked set 
+            {
+
+                if (mainform.user8CheckedFavoriteMenus < 4)
+                {
+                    mainform.user8CheckedFavoriteMenus += 1;
+                }
+                else
+                {
+                    // Unchecking re-enters this handler and decrements once. The increment below
+                    // cancels that, so the count stays at 4.
+                    cb.Checked = false;
+                    mainform.user8CheckedFavoriteMenus += 1;
+                }
+            }
+            else // Set unchecked
+            {
+                if (mainform.user8CheckedFavoriteMenus > 0)
+                {
+                    mainform.user8CheckedFavoriteMenus -= 1;
+                }
+            }
+            byte selectedFav = mainform.user8CheckedFavoriteMenus;
+            user8FavSelected.Text = selectedFav.ToString();
+        }
+
+        /// <summary>
+        /// Same four-favourite limit as adminFav_CheckedChanged, applied to user 9's counter and
+        /// label.
+        /// </summary>
+        private void user9Fav_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox cb = (CheckBox)sender;
+            if (cb.Checked) //If checked set 
+            {
+
+                if (mainform.user9CheckedFavoriteMenus < 4)
+                {
+                    mainform.user9CheckedFavoriteMenus += 1;
+                }
+                else
+                {
+                    // Unchecking re-enters this handler and decrements once. The increment below
+                    // cancels that, so the count stays at 4.
+                    cb.Checked = false;
+                    mainform.user9CheckedFavoriteMenus += 1;
+                }
+            }
+            else // Set unchecked
+            {
+                if (mainform.user9CheckedFavoriteMenus > 0)
+                {
+                    mainform.user9CheckedFavoriteMenus -= 1;
+                }
+            }
+            byte selectedFav = mainform.user9CheckedFavoriteMenus;
+            user9FavSelected.Text = selectedFav.ToString();
+        }
+
+        /// <summary>
+        /// Pasted text does not pass ID_KeyPress or Password_KeyPress, so on Leave every character
+        /// those filters refuse is removed. The page 22 saver reads the boxes directly.
+        /// </summary>
+        private static void FilterIDPasswordText(TextBox tb)
+        {
+            string allowed = new string(tb.Text.Where(c => Encoding.UTF8.GetByteCount(c.ToString()) == 1
+                && (Char.IsLetter(c) || Char.IsDigit(c) || PWDSignCharFilter.Contains(c))).ToArray());
+            if (allowed != tb.Text)
+            {
+                tb.Text = allowed;
+            }
+        }
+
+        private void adminID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void adminPassword_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user1ID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user1Password_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user2ID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user2Password_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user3ID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user3Password_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user4ID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user4Password_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user5ID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user5Password_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user6ID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user6Password_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user7ID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user7Password_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user8ID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user8Password_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user9ID_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
+        }
+
+        private void user9Password_Leave(object sender, EventArgs e)
+        {
+            FilterIDPasswordText((TextBox)sender);
         }
     }
 }

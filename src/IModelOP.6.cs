@@ -8,8 +8,8 @@ namespace M800_Configuration_Tool
         protected Form1 form1;
         protected bool[] EnableISMChannel;
         protected bool[] EnableISMChannel_OptO2;
-        protected bool[] EnableChannel_Flow;
-        protected bool[] EnableISMChannel_Flow;
+        protected internal bool[] EnableChannel_Flow;
+        protected internal bool[] EnableISMChannel_Flow;
         public FormParameter m_form_parameter;
         public FormCalEdit m_form_caledit;
         /// <summary>

@@ -173,7 +173,7 @@ namespace M800_Configuration_Tool
                     // The measurement list depends on the chosen channel, so it is rebuilt before
                     // meas is selected. Selecting first would index into the previous channel's
                     // items.
-                    m_form_PIDcontroller.pid1Meas.Items.AddRange(m_form_channelsetup.GetSelectedUnits(ch + 1));
+                    m_form_PIDcontroller.pid1Meas.Items.AddRange(m_form_channelsetup.GetSelectedUnits((uint)(ch + 1)));
                     // meas is 0..5 from the modulo and must fall within the units returned for
                     // that channel.
                     m_form_PIDcontroller.pid1Meas.SelectedIndex = (int)meas;
@@ -193,7 +193,7 @@ namespace M800_Configuration_Tool
 
                     m_form_PIDcontroller.pid2Ch.SelectedIndex = (int)ch + 1;
                     m_form_PIDcontroller.pid2Meas.Items.Clear();
-                    m_form_PIDcontroller.pid2Meas.Items.AddRange(m_form_channelsetup.GetSelectedUnits(ch + 1));
+                    m_form_PIDcontroller.pid2Meas.Items.AddRange(m_form_channelsetup.GetSelectedUnits((uint)(ch + 1)));
                     m_form_PIDcontroller.pid2Meas.SelectedIndex = (int)meas;
                 }
 

@@ -7,6 +7,65 @@ namespace M800_Configuration_Tool
     public partial class OP_MODEL7_TYPE3 : OP_TYPE3
     {
         /// <summary>
+        /// Indexes of the four analog outputs of this model in the printer arrays.
+        /// </summary>
+        private enum a_out { AOUT1, AOUT2, AOUT3, AOUT4 }
+
+        /// <summary>
+        /// Items of the a{n}type combos: Mid-Range, Mid-Range R, Retransmit, Logarithmic.
+        /// </summary>
+        private enum aout_type { enMidrange = 0, enMidrangeR = 1, enRetransmit = 2, enLogarithmic = 3 }
+
+        public OP_MODEL7_TYPE3(Form1 fm)
+            : base(fm, E_MODELTYPE.MODEL7_TYPE3)
+        {
+        }
+
+        /// <summary>
+        /// Channel 1 takes the units of the board the active sensor type selects: the turbidity
+        /// board (slot 0) has its own list, the ISM and analog sensors (slots 1 and 2) share the
+        /// one-channel lists by sensor type.
+        /// </summary>
+        public override void LoadChannel_1_Modes(E_SENSOR_TYPE sensorType)
+        {
+            if (form1.OneChannelMeterActiveSensorType == 0)
+            {
+                LoadChannel_1_Modes_For_Turbidity();
+            }
+            else
+            {
+                LoadChannel_1_Modes_For_ISM(sensorType);
+            }
+        }
+
+        /// <summary>
+        /// Checks the radio button of the active sensor type and loads its sensor list, as the
+        /// rB*_CheckedChanged handlers do, before channel 1's sensor type is selected from it.
+        /// </summary>
+        protected override void UpdateSensorTypeUI()
+        {
+            object[] sensors;
+            switch (form1.OneChannelMeterActiveSensorType)
+            {
+                case 0:
+                    m_form_channelsetup.rBTurbidity.Checked = true;
+                    sensors = Sensors.Process1ChannelTurbiditySensors;
+                    break;
+                case 1:
+                    m_form_channelsetup.rBISM.Checked = true;
+                    sensors = Sensors.Process1ChannelISMSensors;
+                    break;
+                default:
+                    m_form_channelsetup.rBAnalog.Checked = true;
+                    sensors = Sensors.Process1ChannelAnalogSensors;
+                    break;
+            }
+            m_form_channelsetup.comboCh1SensorType.Items.Clear();
+            Form1.ComboBoxAddRange(m_form_channelsetup.comboCh1SensorType, sensors);
+            base.UpdateSensorTypeUI();
+        }
+
+        /// <summary>
         /// Fills the dissolved-oxygen pressure, salinity, humidity and polarization fields for each
         /// ISM channel. Every enabled channel reads the same slot of each array, the one picked by
         /// OneChannelMeterActiveSensorType, so on this model all enabled channels show identical
@@ -35,10 +94,9 @@ namespace M800_Configuration_Tool
                     if (IsEnabled[i])
                     {
                         // Pressures are stored in mbar and converted to the unit chosen for that
-                        // field. With a ratio of 0.001, a stored 1013 shows as 1.013. This unit
-                        // array is indexed by the channel, while the pressure itself is indexed by
-                        // the active sensor type.
-                        float ratio = FormParameter.mbar2otherRatio(form1.m_UpdatePrinter.bDOCalPressureUnit[i]);
+                        // field. With a ratio of 0.001, a stored 1013 shows as 1.013. The unit,
+                        // like the pressure, is taken from the active sensor type's slot.
+                        float ratio = FormParameter.mbar2otherRatio(form1.m_UpdatePrinter.bDOCalPressureUnit[(int)form1.OneChannelMeterActiveSensorType]);
                         // The value shown is the stored mbar value times the ratio. The unit combo
                         // below shows which unit that is.
                         Helper.QuietInitControl(txtCalPress, form1.m_UpdatePrinter.fDOCalPressure[(int)form1.OneChannelMeterActiveSensorType] * ratio);

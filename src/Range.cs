@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 
 namespace M800_Configuration_Tool
@@ -263,6 +266,200 @@ namespace M800_Configuration_Tool
             : base("min", (E_RANGEINDEX)24)
         {
 
+        }
+    }
+
+    /// <summary>
+    /// Catalogue of the ranges and the range lists each measurement unit offers.
+    /// </summary>
+    public static class Ranges
+    {
+        public static readonly Dictionary<E_RANGEINDEX, RangeBase> array = new Dictionary<E_RANGEINDEX, RangeBase>()
+        {
+            {E_RANGEINDEX.RANGE_AUTO, new RANGE_AUTO()},
+            {E_RANGEINDEX.RANGE_Mega, new RANGE_Mega()},
+            {E_RANGEINDEX.RANGE_Kilo, new RANGE_Kilo()},
+            {E_RANGEINDEX.RANGE_None, new RANGE_None()},
+            {E_RANGEINDEX.RANGE_Milli, new RANGE_Milli()},
+            {E_RANGEINDEX.RANGE_Micro, new RANGE_Micro()},
+            {E_RANGEINDEX.RANGE_Nano, new RANGE_Nano()},
+            {E_RANGEINDEX.RANGE_ppm, new RANGE_ppm()},
+            {E_RANGEINDEX.RANGE_ppb, new RANGE_ppb()},
+            {E_RANGEINDEX.RANGE_ppk, new RANGE_ppk()},
+            {E_RANGEINDEX.RANGE_ppt, new RANGE_ppt()},
+            {E_RANGEINDEX.RANGE_mbar, new RANGE_mbar()},
+            {E_RANGEINDEX.RANGE_mmHg, new RANGE_mmHg()},
+            {E_RANGEINDEX.RANGE_kPa, new RANGE_kPa()},
+            {E_RANGEINDEX.RANGE_hPa, new RANGE_hPa()},
+            {E_RANGEINDEX.RANGE_psi, new RANGE_psi()},
+            {E_RANGEINDEX.RANGE_LEDOff, new RANGE_LEDOff()},
+            {E_RANGEINDEX.RANGE_inch, new RANGE_inch()},
+            {E_RANGEINDEX.RANGE_cm, new RANGE_cm()},
+            {E_RANGEINDEX.RANGE_mvph, new RANGE_mvph()},
+            {E_RANGEINDEX.RANGE_per, new RANGE_per()},
+            {E_RANGEINDEX.RANGE_mv, new RANGE_mv()},
+            {E_RANGEINDEX.RANGE_ph, new RANGE_ph()},
+            {E_RANGEINDEX.RANGE_sec, new RANGE_sec()},
+            {E_RANGEINDEX.RANGE_min, new RANGE_min()},
+        };
+
+        /// <summary>
+        /// Ranges not allowed while the tool runs in SI mode.
+        /// </summary>
+        private static readonly E_RANGEINDEX[] NonSIRanges = {
+            E_RANGEINDEX.RANGE_mmHg,
+            E_RANGEINDEX.RANGE_psi,
+            E_RANGEINDEX.RANGE_inch,
+        };
+
+        /// <summary>
+        /// Ranges a unit offers, its default first. The grouping is the one the setpoint and
+        /// output range lists use (Form1.LoadAoutSPUnitComboBoxItems); a unit not listed offers
+        /// only "Unit".
+        /// </summary>
+        public static RangeBase[] GetUnitRanges(int unit)
+        {
+            E_RANGEINDEX[] ranges;
+            switch ((E_MEASUNITINDEX)unit)
+            {
+                case E_MEASUNITINDEX.UNIT_TOC:
+                case E_MEASUNITINDEX.UNIT_O2:
+                case E_MEASUNITINDEX.UNIT_TOCAVE:
+                case E_MEASUNITINDEX.UNIT_TOCPEAK:
+                case E_MEASUNITINDEX.UNIT_TOCRATE:
+                case E_MEASUNITINDEX.UNIT_TOCMIN:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_ppm, E_RANGEINDEX.RANGE_ppb, E_RANGEINDEX.RANGE_ppt };
+                    break;
+                case E_MEASUNITINDEX.UNIT_OHMcm:
+                case E_MEASUNITINDEX.UNIT_OHMcmU:
+                case E_MEASUNITINDEX.UNIT_GALS:
+                case E_MEASUNITINDEX.UNIT_M3:
+                case E_MEASUNITINDEX.UNIT_LTRS:
+                case E_MEASUNITINDEX.UNIT_HZ:
+                case E_MEASUNITINDEX.UNIT_OHMcm2:
+                case E_MEASUNITINDEX.UNIT_GRAINS:
+                case E_MEASUNITINDEX.UNIT_PPMG:
+                case E_MEASUNITINDEX.UNIT_EQUIV:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_None, E_RANGEINDEX.RANGE_Mega, E_RANGEINDEX.RANGE_Kilo };
+                    break;
+                case E_MEASUNITINDEX.UNIT_SPERcm:
+                case E_MEASUNITINDEX.UNIT_SPERm:
+                case E_MEASUNITINDEX.UNIT_SPERcmU:
+                case E_MEASUNITINDEX.UNIT_SPERmU:
+                case E_MEASUNITINDEX.UNIT_SPERcm2:
+                case E_MEASUNITINDEX.UNIT_SPERm2:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_None, E_RANGEINDEX.RANGE_Milli, E_RANGEINDEX.RANGE_Micro, E_RANGEINDEX.RANGE_Nano };
+                    break;
+                case E_MEASUNITINDEX.UNIT_CO2CAL:
+                case E_MEASUNITINDEX.UNIT_O2gas:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_ppm };
+                    break;
+                case E_MEASUNITINDEX.UNIT_TDSCaCO3:
+                case E_MEASUNITINDEX.UNIT_TDSNaCl:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_ppm, E_RANGEINDEX.RANGE_ppb, E_RANGEINDEX.RANGE_ppk };
+                    break;
+                case E_MEASUNITINDEX.UNIT_Volts:
+                case E_MEASUNITINDEX.UNIT_ORP:
+                case E_MEASUNITINDEX.UNIT_gPerLTur:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_None, E_RANGEINDEX.RANGE_Milli };
+                    break;
+                case E_MEASUNITINDEX.UNIT_AmpsO2:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_Micro, E_RANGEINDEX.RANGE_Nano };
+                    break;
+                case E_MEASUNITINDEX.UNIT_gPerlO2:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_None, E_RANGEINDEX.RANGE_Milli, E_RANGEINDEX.RANGE_Micro };
+                    break;
+                case E_MEASUNITINDEX.UNIT_O3:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_ppm, E_RANGEINDEX.RANGE_ppb };
+                    break;
+                case E_MEASUNITINDEX.UNIT_gPerlO3:
+                case E_MEASUNITINDEX.UNIT_gCL:
+                case E_MEASUNITINDEX.UNIT_gCLAVE:
+                case E_MEASUNITINDEX.UNIT_gCLPEAK:
+                case E_MEASUNITINDEX.UNIT_gCLRATE:
+                case E_MEASUNITINDEX.UNIT_gCLMIN:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_Milli, E_RANGEINDEX.RANGE_Micro };
+                    break;
+                case E_MEASUNITINDEX.UNIT_AmpsO3:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_Nano };
+                    break;
+                case E_MEASUNITINDEX.UNIT_SAVE:
+                case E_MEASUNITINDEX.UNIT_SPEAK:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_Micro };
+                    break;
+                default:
+                    ranges = new E_RANGEINDEX[] { E_RANGEINDEX.RANGE_None };
+                    break;
+            }
+
+            RangeBase[] result = new RangeBase[ranges.Length];
+            for (int i = 0; i < ranges.Length; i++)
+            {
+                result[i] = array[ranges[i]];
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Selects the range with value v by its text. A range not in the list leaves nothing
+        /// selected; an unknown value is swallowed.
+        /// </summary>
+        public static void SetSelectedRange(ComboBox cb, int v)
+        {
+            try
+            {
+                RangeBase r = Ranges.array[(E_RANGEINDEX)v];
+                int indexOf = Helper.FindStringExact(cb, r.ToString());
+                cb.SelectedIndex = indexOf;
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Refills a measurement range list for the unit and selects its first entry. A unit with
+        /// more than one range also offers Auto, in front.
+        /// </summary>
+        public static void ResetRange(IModelOP model, E_MEASUNITINDEX unit, ComboBox cb)
+        {
+            RangeBase[] ranges = GetUnitRanges((int)unit);
+            cb.Items.Clear();
+            if (ranges.Length > 1)
+            {
+                cb.Items.Add(array[E_RANGEINDEX.RANGE_AUTO]);
+            }
+            cb.Items.AddRange(ranges);
+            cb.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// False when the selected entry is a non-SI range (mmHg, psi, inch) while SI mode is on.
+        /// The entry is compared by text, so plain text lists of pressure units are checked too.
+        /// </summary>
+        public static bool CheckSIModeRange(ComboBox cb)
+        {
+            if (!Units.IsSIMode || cb.SelectedItem == null)
+            {
+                return true;
+            }
+            string text = cb.SelectedItem.ToString();
+            foreach (E_RANGEINDEX range in NonSIRanges)
+            {
+                if (array[range].ToString() == text)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Shows every range in language column lang of the channel setup sheet.
+        /// </summary>
+        public static void BuildRangeTranslations(int lang, DataTable table)
+        {
+            ComboBoxItemBase.TranslateItems(array.Values, lang, table);
         }
     }
 

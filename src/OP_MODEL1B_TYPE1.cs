@@ -1,0 +1,16 @@
+using System;
+
+namespace M800_Configuration_Tool
+{
+    /// <summary>
+    /// Transmitter M800 Water 2-CH (58000802).
+    /// Its channels, outputs and boards follow from its ModelBase.cs entry (InitModel).
+    /// </summary>
+    public class OP_MODEL1B_TYPE1 : OP_TYPE1
+    {
+        public OP_MODEL1B_TYPE1(Form1 fm)
+            : base(fm, E_MODELTYPE.MODEL1B_TYPE1)
+        {
+        }
+    }
+}
