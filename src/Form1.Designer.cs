@@ -210,183 +210,181 @@ namespace M800_Configuration_Tool
             this.tabControl1.Controls.Add(this.tabPage_bus);
             this.tabControl1.Controls.Add(this.tabPage_tocoutput);
             this.tabControl1.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
-            this.tabControl1.ItemSize = new System.Drawing.Size(130, 22);
             this.tabControl1.Location = new System.Drawing.Point(4, 82);
             this.tabControl1.Multiline = true;
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(942, 632);
-            this.tabControl1.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.tabControl1.TabIndex = 9;
             this.tabControl1.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.OwnerDraw);
             this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             // 
             // tabPage_system
             // 
-            this.tabPage_system.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_system.Location = new System.Drawing.Point(4, 48);
             this.tabPage_system.Name = "tabPage_system";
             this.tabPage_system.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_system.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_system.Size = new System.Drawing.Size(934, 580);
             this.tabPage_system.TabIndex = 0;
             this.tabPage_system.Text = "System";
             this.tabPage_system.UseVisualStyleBackColor = true;
             // 
             // tabPage_chan
             // 
-            this.tabPage_chan.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_chan.Location = new System.Drawing.Point(4, 48);
             this.tabPage_chan.Name = "tabPage_chan";
             this.tabPage_chan.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_chan.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_chan.Size = new System.Drawing.Size(934, 580);
             this.tabPage_chan.TabIndex = 1;
             this.tabPage_chan.Text = "Channel Setup";
             this.tabPage_chan.UseVisualStyleBackColor = true;
             // 
             // tabPage_display
             // 
-            this.tabPage_display.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_display.Location = new System.Drawing.Point(4, 48);
             this.tabPage_display.Name = "tabPage_display";
             this.tabPage_display.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_display.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_display.Size = new System.Drawing.Size(934, 580);
             this.tabPage_display.TabIndex = 2;
             this.tabPage_display.Text = "Display";
             this.tabPage_display.UseVisualStyleBackColor = true;
             // 
             // tabPage_parameter
             // 
-            this.tabPage_parameter.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_parameter.Location = new System.Drawing.Point(4, 48);
             this.tabPage_parameter.Name = "tabPage_parameter";
             this.tabPage_parameter.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_parameter.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_parameter.Size = new System.Drawing.Size(934, 580);
             this.tabPage_parameter.TabIndex = 3;
             this.tabPage_parameter.Text = "Parameter";
             this.tabPage_parameter.UseVisualStyleBackColor = true;
             // 
             // tabPage_caledit
             // 
-            this.tabPage_caledit.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_caledit.Location = new System.Drawing.Point(4, 48);
             this.tabPage_caledit.Name = "tabPage_caledit";
             this.tabPage_caledit.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_caledit.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_caledit.Size = new System.Drawing.Size(934, 580);
             this.tabPage_caledit.TabIndex = 4;
             this.tabPage_caledit.Text = "Calibration (Edit)";
             this.tabPage_caledit.UseVisualStyleBackColor = true;
             // 
             // tabPage_aout
             // 
-            this.tabPage_aout.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_aout.Location = new System.Drawing.Point(4, 48);
             this.tabPage_aout.Name = "tabPage_aout";
             this.tabPage_aout.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_aout.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_aout.Size = new System.Drawing.Size(934, 580);
             this.tabPage_aout.TabIndex = 5;
             this.tabPage_aout.Text = "Analog Output";
             this.tabPage_aout.UseVisualStyleBackColor = true;
             // 
             // tabPage_setpoint
             // 
-            this.tabPage_setpoint.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_setpoint.Location = new System.Drawing.Point(4, 48);
             this.tabPage_setpoint.Name = "tabPage_setpoint";
             this.tabPage_setpoint.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_setpoint.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_setpoint.Size = new System.Drawing.Size(934, 580);
             this.tabPage_setpoint.TabIndex = 6;
             this.tabPage_setpoint.Text = "Setpoint / Relay";
             this.tabPage_setpoint.UseVisualStyleBackColor = true;
             // 
             // tabPage_clean
             // 
-            this.tabPage_clean.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_clean.Location = new System.Drawing.Point(4, 48);
             this.tabPage_clean.Name = "tabPage_clean";
             this.tabPage_clean.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_clean.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_clean.Size = new System.Drawing.Size(934, 580);
             this.tabPage_clean.TabIndex = 7;
             this.tabPage_clean.Text = "Alarm / Clean";
             this.tabPage_clean.UseVisualStyleBackColor = true;
             // 
             // tabPage_sensoralarm
             // 
-            this.tabPage_sensoralarm.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_sensoralarm.Location = new System.Drawing.Point(4, 48);
             this.tabPage_sensoralarm.Name = "tabPage_sensoralarm";
             this.tabPage_sensoralarm.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_sensoralarm.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_sensoralarm.Size = new System.Drawing.Size(934, 580);
             this.tabPage_sensoralarm.TabIndex = 8;
             this.tabPage_sensoralarm.Text = "ISM Sensor Alarm";
             this.tabPage_sensoralarm.UseVisualStyleBackColor = true;
             // 
             // tabPage_ismsetup
             // 
-            this.tabPage_ismsetup.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_ismsetup.Location = new System.Drawing.Point(4, 48);
             this.tabPage_ismsetup.Name = "tabPage_ismsetup";
             this.tabPage_ismsetup.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_ismsetup.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_ismsetup.Size = new System.Drawing.Size(934, 580);
             this.tabPage_ismsetup.TabIndex = 9;
             this.tabPage_ismsetup.Text = "ISM Setup";
             this.tabPage_ismsetup.UseVisualStyleBackColor = true;
             // 
             // tabPage_pid
             // 
-            this.tabPage_pid.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_pid.Location = new System.Drawing.Point(4, 48);
             this.tabPage_pid.Name = "tabPage_pid";
             this.tabPage_pid.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_pid.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_pid.Size = new System.Drawing.Size(934, 580);
             this.tabPage_pid.TabIndex = 10;
             this.tabPage_pid.Text = "PID Controller";
             this.tabPage_pid.UseVisualStyleBackColor = true;
             // 
             // tabPage_user
             // 
-            this.tabPage_user.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_user.Location = new System.Drawing.Point(4, 48);
             this.tabPage_user.Name = "tabPage_user";
             this.tabPage_user.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_user.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_user.Size = new System.Drawing.Size(934, 580);
             this.tabPage_user.TabIndex = 11;
             this.tabPage_user.Text = "User Management";
             this.tabPage_user.UseVisualStyleBackColor = true;
             // 
             // tabPage_din
             // 
-            this.tabPage_din.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_din.Location = new System.Drawing.Point(4, 48);
             this.tabPage_din.Name = "tabPage_din";
             this.tabPage_din.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_din.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_din.Size = new System.Drawing.Size(934, 580);
             this.tabPage_din.TabIndex = 12;
             this.tabPage_din.Text = "Digital Inputs";
             this.tabPage_din.UseVisualStyleBackColor = true;
             // 
             // tabPage_rs485
             // 
-            this.tabPage_rs485.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_rs485.Location = new System.Drawing.Point(4, 48);
             this.tabPage_rs485.Name = "tabPage_rs485";
             this.tabPage_rs485.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_rs485.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_rs485.Size = new System.Drawing.Size(934, 580);
             this.tabPage_rs485.TabIndex = 13;
             this.tabPage_rs485.Text = "RS485 / Printer";
             this.tabPage_rs485.UseVisualStyleBackColor = true;
             // 
             // tabPage_datalog
             // 
-            this.tabPage_datalog.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_datalog.Location = new System.Drawing.Point(4, 48);
             this.tabPage_datalog.Name = "tabPage_datalog";
             this.tabPage_datalog.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_datalog.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_datalog.Size = new System.Drawing.Size(934, 580);
             this.tabPage_datalog.TabIndex = 14;
             this.tabPage_datalog.Text = "Datalog";
             this.tabPage_datalog.UseVisualStyleBackColor = true;
             // 
             // tabPage_bus
             // 
-            this.tabPage_bus.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_bus.Location = new System.Drawing.Point(4, 48);
             this.tabPage_bus.Name = "tabPage_bus";
             this.tabPage_bus.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_bus.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_bus.Size = new System.Drawing.Size(934, 580);
             this.tabPage_bus.TabIndex = 15;
             this.tabPage_bus.Text = "Bus Setting";
             this.tabPage_bus.UseVisualStyleBackColor = true;
             // 
             // tabPage_tocoutput
             // 
-            this.tabPage_tocoutput.Location = new System.Drawing.Point(4, 70);
+            this.tabPage_tocoutput.Location = new System.Drawing.Point(4, 48);
             this.tabPage_tocoutput.Name = "tabPage_tocoutput";
             this.tabPage_tocoutput.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage_tocoutput.Size = new System.Drawing.Size(934, 558);
+            this.tabPage_tocoutput.Size = new System.Drawing.Size(934, 580);
             this.tabPage_tocoutput.TabIndex = 16;
             this.tabPage_tocoutput.Text = "TOC Output";
             this.tabPage_tocoutput.UseVisualStyleBackColor = true;

@@ -68,6 +68,7 @@ namespace M800_Configuration_Tool
             this.groupBox20.Controls.Add(this.cleanCh2);
             this.groupBox20.Controls.Add(this.cleanCh3);
             this.groupBox20.Controls.Add(this.cleanCh4);
+            this.groupBox20.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox20.Location = new System.Drawing.Point(12, 12);
             this.groupBox20.Name = "groupBox20";
             this.groupBox20.Size = new System.Drawing.Size(895, 130);
@@ -207,6 +208,7 @@ namespace M800_Configuration_Tool
             this.groupBox18.Controls.Add(this.label177);
             this.groupBox18.Controls.Add(this.gAlarmRelay);
             this.groupBox18.Controls.Add(this.groupBox58);
+            this.groupBox18.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox18.Location = new System.Drawing.Point(12, 152);
             this.groupBox18.Name = "groupBox18";
             this.groupBox18.Size = new System.Drawing.Size(895, 150);
@@ -269,12 +271,12 @@ namespace M800_Configuration_Tool
             // 
             // FormAlarmClean
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(920, 540);
             this.Controls.Add(this.groupBox20);
             this.Controls.Add(this.groupBox18);
-            this.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -100,6 +100,7 @@ namespace M800_Configuration_Tool
             this.groupBox47.Controls.Add(this.DI5State);
             this.groupBox47.Controls.Add(this.label176);
             this.groupBox47.Controls.Add(this.DI6State);
+            this.groupBox47.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox47.Location = new System.Drawing.Point(12, 12);
             this.groupBox47.Name = "groupBox47";
             this.groupBox47.Size = new System.Drawing.Size(320, 232);
@@ -294,6 +295,7 @@ namespace M800_Configuration_Tool
             this.groupBox21.Controls.Add(this.ch6DinHold);
             this.groupBox21.Controls.Add(this.ch6ResetDin);
             this.groupBox21.Controls.Add(this.ch6ResetDinCap);
+            this.groupBox21.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox21.Location = new System.Drawing.Point(12, 254);
             this.groupBox21.Name = "groupBox21";
             this.groupBox21.Size = new System.Drawing.Size(895, 232);
@@ -695,12 +697,12 @@ namespace M800_Configuration_Tool
             // 
             // FormDigitalInputs
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(920, 540);
             this.Controls.Add(this.groupBox47);
             this.Controls.Add(this.groupBox21);
-            this.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

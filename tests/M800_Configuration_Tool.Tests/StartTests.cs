@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using M800_Configuration_Tool;
+using Xunit;
+
+namespace M800_Configuration_Tool.Tests
+{
+    [Collection(MainWindow.Name)]
+    public class StartTests
+    {
+        [Fact]
+        public void MainWindowHostsSeventeenSubForms()
+        {
+            Form1 form = MainWindow.Form;
+            TabControl tabs = (TabControl)form.tabPage_system.Parent;
+
+            Assert.Equal(17, tabs.TabPages.Count);
+            Assert.Same(form.tabPage_system, tabs.TabPages[0]);
+            foreach (TabPage page in tabs.TabPages)
+            {
+                Assert.Single(page.Controls);
+                ISubForm sub = (ISubForm)page.Controls[0];
+                Assert.Equal(sub.GetType().Name, sub.Name);
+            }
+            Assert.IsType<FormSystem>(form.GetSubForm<FormSystem>());
+            Assert.Same(form.tabPage_system, form.GetSubForm<FormSystem>().Parent);
+        }
+    }
+}
