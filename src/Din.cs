@@ -117,19 +117,6 @@ namespace M800_Configuration_Tool
             {E_DIN.DIN_6, new DIN_6()},
         };
 
-        /// <summary>
-        /// Input choices of the digital input lists, "None" first.
-        /// </summary>
-        public static readonly object[] DinOption = {
-            array[E_DIN.DIN_NONE],
-            array[E_DIN.DIN_1],
-            array[E_DIN.DIN_2],
-            array[E_DIN.DIN_3],
-            array[E_DIN.DIN_4],
-            array[E_DIN.DIN_5],
-            array[E_DIN.DIN_6]
-        };
-
         // Hold input of each channel.
         public static byte ch1HoldDin;
         public static byte ch2HoldDin;

@@ -50,10 +50,12 @@ namespace M800_Configuration_Tool
                 Helper.QuietInitControl(cleanTime, mainform.m_UpdatePrinter.iCleanTime);
                 Helper.QuietInitControl(cleanRelay, mainform.m_UpdatePrinter.bCleanRelay);
                 Helper.QuietInitControl(cleanholdtime, mainform.m_UpdatePrinter.fCleanHoldTime);
+                // bCleanChannel (2 bytes) is a mask: channel n is bit (n - 1) % 8 of byte
+                // (n - 1) / 8.
                 for (int i = 0; i < 4; i++)
                 {
                     Control box = Helper.GetControl(this, string.Format("cleanCh{0}", i + 1));
-                    Helper.QuietInitControl(box, mainform.m_UpdatePrinter.bCleanChannel[i]);
+                    Helper.QuietInitControl(box, mainform.m_UpdatePrinter.bCleanChannel[i / 8] & (1 << (i % 8)));
                 }
             }
             else
@@ -121,15 +123,19 @@ namespace M800_Configuration_Tool
         }
 
         /// <summary>
-        /// Shared by cleanCh1..cleanCh4; the digit after "cleanCh" is the channel number, which
-        /// picks the slot of bCleanChannel (1 = cleaned with the cycle).
+        /// Shared by cleanCh1..cleanCh4; the digit after "cleanCh" is the channel number, whose
+        /// bit in the bCleanChannel mask is set while the channel is cleaned with the cycle.
         /// </summary>
         private void cleanCh_CheckedChanged(object sender, EventArgs e)
         {
             if (Form1.isOnLoading) { return; }
             CheckBox cb = (CheckBox)sender;
             int index = cb.Name[7] - 49;
-            mainform.m_UpdatePrinter.bCleanChannel[index] = (byte)(cb.Checked ? 1 : 0);
+            byte flag = (byte)(1 << (index % 8));
+            if (cb.Checked)
+                mainform.m_UpdatePrinter.bCleanChannel[index / 8] |= flag;
+            else
+                mainform.m_UpdatePrinter.bCleanChannel[index / 8] &= (byte)~flag;
         }
 
         private void gAlarmRelay_SelectedIndexChanged(object sender, EventArgs e)

@@ -325,6 +325,15 @@ namespace M800_Configuration_Tool
             UpdateRelaySetupUI();
             UpdateISMChannelAlarmUI();
 
+            // A channel's pH TTM box is enabled by its sensor type, and UpdatepHISMSetupUI fills
+            // every enabled one; a channel the model lacks has no sensor, so its box is disabled.
+            for (int ch = 0; ch < EnableISMChannel.Length; ch++)
+            {
+                if (!EnableISMChannel[ch])
+                {
+                    Helper.GetControl<FormISMSetup>(m_form_ISMSetup, string.Format("ch{0}pHTTMInitial", ch + 1)).Enabled = false;
+                }
+            }
             UpdatepHISMSetupUI(EnableISMChannel);
             UpdateCondISMSetupUI();
             UpdateDOISMParametersUI();
@@ -568,7 +577,8 @@ namespace M800_Configuration_Tool
             for (int ch = 0; ch < MAX_UI_CHANNELNUM; ch++)
             {
                 int index = (ch == 0) ? form1.OneChannelMeterActiveSensorType : ch;
-                form1.m_UpdatePrinter.bSensorType[index] = form1.GetMeterSensorTypeFromComboboxIndex(ch + 1);
+                Helper.SelectOptionValue((ComboBox)Helper.GetControl<FormChannelSetup>(m_form_channelsetup, string.Format("comboCh{0}SensorType", ch + 1)),
+                    ref form1.m_UpdatePrinter.bSensorType[index]);
             }
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => form1.m_UpdatePrinter.bSensorType));
         }

@@ -418,18 +418,14 @@ namespace M800_Configuration_Tool
         }
 
         /// <summary>
-        /// Refills a measurement range list for the unit and selects its first entry. A unit with
-        /// more than one range also offers Auto, in front.
+        /// Refills a measurement range list for the unit: Auto (value 0) first, then the unit's
+        /// ranges; the first entry is selected.
         /// </summary>
         public static void ResetRange(IModelOP model, E_MEASUNITINDEX unit, ComboBox cb)
         {
-            RangeBase[] ranges = GetUnitRanges((int)unit);
             cb.Items.Clear();
-            if (ranges.Length > 1)
-            {
-                cb.Items.Add(array[E_RANGEINDEX.RANGE_AUTO]);
-            }
-            cb.Items.AddRange(ranges);
+            cb.Items.Add(array[E_RANGEINDEX.RANGE_AUTO]);
+            cb.Items.AddRange(GetUnitRanges((int)unit));
             cb.SelectedIndex = 0;
         }
 

@@ -42,11 +42,6 @@ namespace M800_Configuration_Tool
             }
         }
 
-        public bool IsSame(UnitBase unit)
-        {
-            return this.value == unit.value;
-        }
-
         public override void SetComboBox(System.Windows.Forms.ComboBox cb, int value)
         {
             Units.SetSelectedUnit(cb, (byte)value);
