@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace M800_Configuration_Tool
@@ -2113,14 +2112,14 @@ namespace M800_Configuration_Tool
         };
 
         /// <summary>
-        /// SI mode is on while the user interface runs in Japanese, where only SI units may be
-        /// shown.
+        /// SI mode is the transmitter's SI-unit flag, read from the configuration by
+        /// Form1.CheckModelFlags; while it is on, only SI units may be chosen.
         /// </summary>
         public static bool IsSIMode
         {
             get
             {
-                return Thread.CurrentThread.CurrentUICulture.Name == "ja-JP";
+                return CUpdateConfigData.GetInstance().SIUnitMode;
             }
         }
 
