@@ -627,16 +627,49 @@ namespace M800_Configuration_Tool
         {
         }
 
+        /// <summary>
+        /// ProfiBus DP address and AI hold of the bus page.
+        /// </summary>
         protected virtual void HtmlDPSetting(HtmlDocument doc)
         {
+            string[,] dp = new string[2, 2];
+            dp[0, 0] = "DP Address"; dp[0, 1] = "AI Hold";
+            dp[1, 0] = Helper.GetEnabledControlText<FormBusSetting>(m_form_bussetting, "textBoxDPAddr");
+            dp[1, 1] = Helper.GetEnabledControlText<FormBusSetting>(m_form_bussetting, "comboBoxDPAIHold");
+            Html.ComposeTable(doc, dp, form1.tabPage_bus.Text.ToString());
+            Html.EmptyLine(doc); Html.EmptyLine(doc);
         }
 
+        /// <summary>
+        /// ProfiNet device name, addresses and MAC of the bus page.
+        /// </summary>
         protected virtual void HtmlProfiNetSetting(HtmlDocument doc)
         {
+            string[,] pn = new string[2, 5];
+            pn[0, 0] = "Device Name"; pn[0, 1] = "IP"; pn[0, 2] = "Netmask"; pn[0, 3] = "Gateway"; pn[0, 4] = "MAC";
+            pn[1, 0] = Helper.GetEnabledControlText<FormBusSetting>(m_form_bussetting, "PN_devicename");
+            pn[1, 1] = GetBusAddressText("PN_ip_");
+            pn[1, 2] = GetBusAddressText("PN_netmask_");
+            pn[1, 3] = GetBusAddressText("PN_gateway_");
+            pn[1, 4] = Helper.GetEnabledControlText<FormBusSetting>(m_form_bussetting, "PN_mac");
+            Html.ComposeTable(doc, pn, form1.tabPage_bus.Text.ToString());
+            Html.EmptyLine(doc); Html.EmptyLine(doc);
         }
 
+        /// <summary>
+        /// EtherNet/IP DHCP choice, addresses and MAC of the bus page.
+        /// </summary>
         protected virtual void HtmlEIPSetting(HtmlDocument doc)
         {
+            string[,] eip = new string[2, 5];
+            eip[0, 0] = "DHCP"; eip[0, 1] = "IP"; eip[0, 2] = "Netmask"; eip[0, 3] = "Gateway"; eip[0, 4] = "MAC";
+            eip[1, 0] = Helper.GetEnabledControlText<FormBusSetting>(m_form_bussetting, "EIP_dhcp");
+            eip[1, 1] = GetBusAddressText("EIP_ip_");
+            eip[1, 2] = GetBusAddressText("EIP_netmask_");
+            eip[1, 3] = GetBusAddressText("EIP_gateway_");
+            eip[1, 4] = Helper.GetEnabledControlText<FormBusSetting>(m_form_bussetting, "EIP_mac");
+            Html.ComposeTable(doc, eip, form1.tabPage_bus.Text.ToString());
+            Html.EmptyLine(doc); Html.EmptyLine(doc);
         }
     }
 }

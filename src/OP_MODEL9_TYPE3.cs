@@ -13,18 +13,5 @@ namespace M800_Configuration_Tool
             : base(fm, E_MODELTYPE.MODEL9_TYPE3)
         {
         }
-
-        /// <summary>
-        /// ProfiBus DP address and AI hold of the bus page.
-        /// </summary>
-        protected override void HtmlDPSetting(HtmlDocument doc)
-        {
-            string[,] dp = new string[2, 2];
-            dp[0, 0] = "DP Address"; dp[0, 1] = "AI Hold";
-            dp[1, 0] = Helper.GetEnabledControlText<FormBusSetting>(m_form_bussetting, "textBoxDPAddr");
-            dp[1, 1] = Helper.GetEnabledControlText<FormBusSetting>(m_form_bussetting, "comboBoxDPAIHold");
-            Html.ComposeTable(doc, dp, form1.tabPage_bus.Text.ToString());
-            Html.EmptyLine(doc); Html.EmptyLine(doc);
-        }
     }
 }

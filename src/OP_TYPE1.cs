@@ -31,7 +31,6 @@ namespace M800_Configuration_Tool
             }
         }
 
-
         public override void ResetAllAccess()
         {
             // The base reset runs first, so disabling the listed marks is the last step applied.
@@ -595,48 +594,6 @@ namespace M800_Configuration_Tool
             }
             catch (Exception)
             { }
-        }
-
-        /// <summary>
-        /// Writes the enabled analog outputs as two tables, like the set point section: channel,
-        /// measurement and scaling first, then range, alarm, hold and relay under the same numbers.
-        /// </summary>
-        protected override void HtmlAnalogOutput(HtmlDocument doc)
-        {
-            String[,] s = new String[MAX_AOUT + 1, 10];
-            s[0, 0] = "#"; s[0, 1] = strChannel; s[0, 2] = strMeasurement; s[0, 3] = "Type"; s[0, 4] = "Min";
-            s[0, 5] = "Mid"; s[0, 6] = "Max"; s[0, 7] = "Max1"; s[0, 8] = "Decade"; s[0, 9] = strUnit;
-            for (Int32 i = 0; i < MAX_AOUT; i++)
-            {
-                s[i + 1, 0] = string.Format("{0}", i + 1);
-                s[i + 1, 1] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}sig", i + 1));
-                s[i + 1, 2] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}Measure", i + 1));
-                s[i + 1, 3] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}type", i + 1));
-                s[i + 1, 4] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}min", i + 1));
-                s[i + 1, 5] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}mid", i + 1));
-                s[i + 1, 6] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}max", i + 1));
-                s[i + 1, 7] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}max1", i + 1));
-                s[i + 1, 8] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}decade", i + 1));
-                s[i + 1, 9] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}_unit", i + 1));
-            }
-            Html.ComposeTable(doc, s, form1.tabPage_aout.Text.ToString());
-
-            String[,] b = new String[MAX_AOUT + 1, 7];
-            b[0, 0] = "#"; b[0, 1] = "Range"; b[0, 2] = "Alarm"; b[0, 3] = "Alarm Value";
-            b[0, 4] = "Hold"; b[0, 5] = "Hold Value"; b[0, 6] = m_form_setpointrelay.relay.Text.ToString();
-            for (Int32 i = 0; i < MAX_AOUT; i++)
-            {
-                b[i + 1, 0] = string.Format("{0}", i + 1);
-                b[i + 1, 1] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}range", i + 1));
-                b[i + 1, 2] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}alarm", i + 1));
-                b[i + 1, 3] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}alarmfixedvalue", i + 1));
-                b[i + 1, 4] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}hold", i + 1));
-                b[i + 1, 5] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}holdfixedvalue", i + 1));
-                b[i + 1, 6] = Helper.GetEnabledControlText<FormAnalogOutput>(m_form_analogoutput, string.Format("a{0}Relay", i + 1));
-            }
-            // No caption, so this table reads as the second half of the analog output section.
-            Html.ComposeTable(doc, b);
-            Html.EmptyLine(doc); Html.EmptyLine(doc);
         }
 
         /// <summary>
