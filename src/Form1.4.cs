@@ -189,7 +189,7 @@ namespace M800_Configuration_Tool
             }
             folderBrowserDialog1.SelectedPath = Environment.CurrentDirectory;
             folderBrowserDialog1.ShowNewFolderButton = false;
-            folderBrowserDialog1.Description = message_translations[STRTINGLIST.String26.ToString()];
+            folderBrowserDialog1.Description = GetMessageTranslation(STRTINGLIST.String26.ToString());
 
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -371,7 +371,7 @@ namespace M800_Configuration_Tool
             }
             
             folderBrowserDialog1.SelectedPath = Environment.CurrentDirectory;
-            folderBrowserDialog1.Description = message_translations[STRTINGLIST.String27.ToString()];
+            folderBrowserDialog1.Description = GetMessageTranslation(STRTINGLIST.String27.ToString());
             folderBrowserDialog1.ShowNewFolderButton = true;
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -450,12 +450,12 @@ namespace M800_Configuration_Tool
             SetLanguage(0);
             try
             {
-                // The print font comes from the language entry whose column matches lastLangID,
-                // with English as the fallback when none matches.
+                // The print font comes from the language entry of the saved language (lastLangID
+                // is 0 by now), with English as the fallback when none matches.
                 LanguageItem languageItem = LanguageCulture["English"];
                 foreach (LanguageItem item in LanguageCulture.Values)
                 {
-                    if (item.columnInLang == lastLangID)
+                    if (item.columnInLang == language)
                     {
                         languageItem = item;
                     }
@@ -553,7 +553,7 @@ namespace M800_Configuration_Tool
                     // only the colour changes.
                     if (message_translations.Count > 0)
                     {
-                        toolStripStatusLabel3.Text = message_translations["Message82"];
+                        toolStripStatusLabel3.Text = GetMessageTranslation("Message82");
                     }
                     toolStripStatusLabel3.BackColor = Color.LightGreen;
 
@@ -562,7 +562,7 @@ namespace M800_Configuration_Tool
                 {
                     if (message_translations.Count > 0)
                     {
-                        toolStripStatusLabel3.Text = message_translations["Message83"];
+                        toolStripStatusLabel3.Text = GetMessageTranslation("Message83");
                     }
                     toolStripStatusLabel3.BackColor = Color.White;
                 }

@@ -436,7 +436,7 @@ namespace M800_Configuration_Tool
         /// <summary>
         /// The language file is expected next to the executing assembly.
         /// </summary>
-        private static string gLangExcelPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\M800Lang.xml";
+        private static string gLangExcelPath = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath) + "\\M800Lang.xml";
         private static string LangFont = "Arial";
         #endregion 
 

@@ -66,9 +66,10 @@ namespace M800_Configuration_Tool
                     control5.Enabled = false;
                 string name6 = str1 + "pHTTMInitial";
                 TextBox control6 = (TextBox)Helper.GetControl<FormISMSetup>(m_form_ISMSetup, name6);
-                // This line never changes the TTM field's Enabled state. It refreshes the text
-                // only when something else has already enabled the field, so here the channel flag
-                // has no effect on it.
+                // The TTM field is enabled by its channel's sensor type and refreshed only then; a
+                // channel the model lacks has no values, so its field is disabled like the others.
+                if (!flag)
+                    control6.Enabled = false;
                 if (control6.Enabled)
                     control6.Text = form1.m_UpdatePrinter.fpHTTMInitialValue[index1].ToString();
                 string name7 = str1 + "pHACTInitial";

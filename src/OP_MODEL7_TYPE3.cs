@@ -396,8 +396,10 @@ namespace M800_Configuration_Tool
 
                 ctrlName = prefix + "pHTTMInitial";
                 TextBox txtTTMInitial = (TextBox)Helper.GetControl<FormISMSetup>(m_form_ISMSetup, ctrlName);
-                // The branch tests the control's current Enabled state, which this method never
-                // sets. The field is filled only if something else has already enabled it.
+                // The field is enabled by the channel's sensor type and filled only then; the
+                // field of a channel the model lacks is disabled like the others.
+                if (!Enabled)
+                    txtTTMInitial.Enabled = false;
                 if (txtTTMInitial.Enabled)
                 {
                     txtTTMInitial.Text = form1.m_UpdatePrinter.fpHTTMInitialValue[(int)form1.OneChannelMeterActiveSensorType].ToString();
