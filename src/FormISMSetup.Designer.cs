@@ -580,7 +580,7 @@ namespace M800_Configuration_Tool
             this.ch4pHACTInitial.Name = "ch4pHACTInitial";
             this.ch4pHACTInitial.Size = new System.Drawing.Size(81, 26);
             this.ch4pHACTInitial.TabIndex = 148;
-            this.ch4pHACTInitial.Validated += new System.EventHandler(this.ch4pHACTInitial_TextChanged);
+            this.ch4pHACTInitial.TextChanged += new System.EventHandler(this.ch4pHACTInitial_TextChanged);
             // 
             // ch4pHTTMInitial
             // 
