@@ -428,8 +428,8 @@ namespace M800_Configuration_Tool
         public void ShowProgressBar()
         {
             ProgressBar = new frmProgressBar();
-            InitProgressBar();
             updateProgress = ProgressBar.UpdateProgress;
+            InitProgressBar();
             // ShowDialog blocks until the dialog closes, so the reference is cleared only after
             // closing. The updateProgress delegate still points at the closed dialog afterwards.
             ProgressBar.ShowDialog();

@@ -93,13 +93,15 @@ namespace M800_Configuration_Tool.Tests
         }
 
         /// <summary>
-        /// Clicks a handler (name, with (sender, EventArgs)) as a user does, and answers every modal
-        /// dialog it opens with <paramref name="answer"/> until the handler returns. Returns the
-        /// dialogs seen, in order, as "caption|text|buttons".
+        /// Clicks a handler (name, with (sender, EventArgs)) of the main window, or of target (a
+        /// sub-form), as a user does, and answers every modal dialog it opens with
+        /// <paramref name="answer"/> until the handler returns. Returns the dialogs seen, in order,
+        /// as "caption|text|buttons".
         /// </summary>
-        public static List<Dialog> Drive(string handler, Func<Dialog, string> answer, int timeoutSeconds = 120)
+        public static List<Dialog> Drive(string handler, Func<Dialog, string> answer, int timeoutSeconds = 120, Control target = null)
         {
-            MethodInfo mi = typeof(Form1).GetMethod(handler,
+            target = target ?? Form;
+            MethodInfo mi = target.GetType().GetMethod(handler,
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             var seen = new List<Dialog>();
             Exception thrown = null;
@@ -108,7 +110,7 @@ namespace M800_Configuration_Tool.Tests
             {
                 try
                 {
-                    mi.Invoke(Form, new object[] { Form, EventArgs.Empty });
+                    mi.Invoke(target, new object[] { target, EventArgs.Empty });
                 }
                 catch (TargetInvocationException ex)
                 {
