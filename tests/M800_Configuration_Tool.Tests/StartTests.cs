@@ -24,5 +24,16 @@ namespace M800_Configuration_Tool.Tests
             Assert.IsType<FormSystem>(form.GetSubForm<FormSystem>());
             Assert.Same(form.tabPage_system, form.GetSubForm<FormSystem>().Parent);
         }
+
+        [Fact]
+        public void AboutOpensItsWindowAndExitAsksBeforeClosing()
+        {
+            var about = MainWindow.Drive("button_about_Click", d => "OK");
+            Assert.IsType<AboutWindow>(Assert.Single(about).Window);
+
+            var exit = MainWindow.Drive("button_exit_Click", d => "Cancel");
+            Assert.Equal("Question|Do you want to exit?|OK,Cancel", Assert.Single(exit).ToString());
+            Assert.True(MainWindow.OnUi(() => MainWindow.Form.Visible && !MainWindow.Form.GetSubForm<FormISMSetup>().IsDisposed));
+        }
     }
 }
