@@ -305,6 +305,14 @@ namespace M800_Configuration_Tool
         private void LineM_SelectedIndexChanged(object sender, EventArgs e)
         {
             m_modelOP.LineM_SelectedIndexChanged(sender, e);
+            // The line's channel and measurement go to its display slot, laid out as the 4- and
+            // 8-measurement handlers of the model read them back.
+            ComboBox lineM = (ComboBox)sender;
+            ComboBox lineCh = (ComboBox)Helper.GetControl(this, lineM.Name.Replace("M", "Ch"));
+            int line = int.Parse(lineM.Name.Substring(4, lineM.Name.Length - 5)) - 1;
+            int slot = radioBut8Meas.Checked ? line : (line < 32 ? line / 8 * 4 + line % 8 : line - 16);
+            if (!Form1.isOnLoading && lineCh.SelectedIndex >= 0 && lineM.SelectedIndex >= 0)
+                mainform.m_UpdatePrinter.bDisplayMeasureOnLine[slot] = (byte)(lineCh.SelectedIndex * 6 + lineM.SelectedIndex);
         }
 
         private void Line1Name_TextChanged(object sender, EventArgs e)

@@ -91,6 +91,7 @@ namespace M800_Configuration_Tool
             this.ch3O3Stability.Name = "ch3O3Stability";
             this.ch3O3Stability.Size = new System.Drawing.Size(62, 24);
             this.ch3O3Stability.TabIndex = 329;
+            this.ch3O3Stability.SelectedIndexChanged += new System.EventHandler(this.ch1O3Stability_SelectedIndexChanged);
             // 
             // ch2O3Stability
             // 
@@ -102,6 +103,7 @@ namespace M800_Configuration_Tool
             this.ch2O3Stability.Name = "ch2O3Stability";
             this.ch2O3Stability.Size = new System.Drawing.Size(62, 24);
             this.ch2O3Stability.TabIndex = 328;
+            this.ch2O3Stability.SelectedIndexChanged += new System.EventHandler(this.ch1O3Stability_SelectedIndexChanged);
             // 
             // ch4O3Stability
             // 
@@ -113,6 +115,7 @@ namespace M800_Configuration_Tool
             this.ch4O3Stability.Name = "ch4O3Stability";
             this.ch4O3Stability.Size = new System.Drawing.Size(62, 24);
             this.ch4O3Stability.TabIndex = 327;
+            this.ch4O3Stability.SelectedIndexChanged += new System.EventHandler(this.ch1O3Stability_SelectedIndexChanged);
             // 
             // ch1O3Stability
             // 
@@ -124,6 +127,7 @@ namespace M800_Configuration_Tool
             this.ch1O3Stability.Name = "ch1O3Stability";
             this.ch1O3Stability.Size = new System.Drawing.Size(62, 24);
             this.ch1O3Stability.TabIndex = 326;
+            this.ch1O3Stability.SelectedIndexChanged += new System.EventHandler(this.ch1O3Stability_SelectedIndexChanged);
             // 
             // label340
             // 
@@ -173,6 +177,7 @@ namespace M800_Configuration_Tool
             this.ch3O3UpoMeas.Name = "ch3O3UpoMeas";
             this.ch3O3UpoMeas.Size = new System.Drawing.Size(71, 22);
             this.ch3O3UpoMeas.TabIndex = 314;
+            this.ch3O3UpoMeas.Leave += new System.EventHandler(this.ch1O3UpoMeas_Leave);
             // 
             // ch4O3UpoMeas
             // 
@@ -181,6 +186,7 @@ namespace M800_Configuration_Tool
             this.ch4O3UpoMeas.Name = "ch4O3UpoMeas";
             this.ch4O3UpoMeas.Size = new System.Drawing.Size(71, 22);
             this.ch4O3UpoMeas.TabIndex = 315;
+            this.ch4O3UpoMeas.Leave += new System.EventHandler(this.ch1O3UpoMeas_Leave);
             // 
             // ch1O3UpoMeas
             // 
@@ -189,6 +195,7 @@ namespace M800_Configuration_Tool
             this.ch1O3UpoMeas.Name = "ch1O3UpoMeas";
             this.ch1O3UpoMeas.Size = new System.Drawing.Size(71, 22);
             this.ch1O3UpoMeas.TabIndex = 312;
+            this.ch1O3UpoMeas.Leave += new System.EventHandler(this.ch1O3UpoMeas_Leave);
             // 
             // label225
             // 
@@ -207,6 +214,7 @@ namespace M800_Configuration_Tool
             this.ch2O3UpoMeas.Name = "ch2O3UpoMeas";
             this.ch2O3UpoMeas.Size = new System.Drawing.Size(71, 22);
             this.ch2O3UpoMeas.TabIndex = 313;
+            this.ch2O3UpoMeas.Leave += new System.EventHandler(this.ch1O3UpoMeas_Leave);
             // 
             // ch1O3UpoCal
             // 
@@ -215,6 +223,7 @@ namespace M800_Configuration_Tool
             this.ch1O3UpoCal.Name = "ch1O3UpoCal";
             this.ch1O3UpoCal.Size = new System.Drawing.Size(71, 22);
             this.ch1O3UpoCal.TabIndex = 307;
+            this.ch1O3UpoCal.Leave += new System.EventHandler(this.ch1O3UpoCal_Leave);
             // 
             // ch4O3UpoCal
             // 
@@ -224,6 +233,7 @@ namespace M800_Configuration_Tool
             this.ch4O3UpoCal.Name = "ch4O3UpoCal";
             this.ch4O3UpoCal.Size = new System.Drawing.Size(71, 22);
             this.ch4O3UpoCal.TabIndex = 310;
+            this.ch4O3UpoCal.Leave += new System.EventHandler(this.ch1O3UpoCal_Leave);
             // 
             // label224
             // 
@@ -241,6 +251,7 @@ namespace M800_Configuration_Tool
             this.ch3O3UpoCal.Name = "ch3O3UpoCal";
             this.ch3O3UpoCal.Size = new System.Drawing.Size(71, 22);
             this.ch3O3UpoCal.TabIndex = 309;
+            this.ch3O3UpoCal.Leave += new System.EventHandler(this.ch1O3UpoCal_Leave);
             // 
             // ch2O3UpoCal
             // 
@@ -249,6 +260,7 @@ namespace M800_Configuration_Tool
             this.ch2O3UpoCal.Name = "ch2O3UpoCal";
             this.ch2O3UpoCal.Size = new System.Drawing.Size(71, 22);
             this.ch2O3UpoCal.TabIndex = 308;
+            this.ch2O3UpoCal.Leave += new System.EventHandler(this.ch1O3UpoCal_Leave);
             // 
             // tabPage420mA
             // 

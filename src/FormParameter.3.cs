@@ -133,6 +133,31 @@ namespace M800_Configuration_Tool
         {
             Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bpHOrpStability[3]);
         }
+
+        /// <summary>
+        /// Shared by the O3 boxes of channels 1 to 4 ("ch&lt;digit&gt;O3..."); channel 1 follows
+        /// the active sensor type slot, like the other channel 1 values.
+        /// </summary>
+        private int O3Slot(object sender)
+        {
+            int ch = ((Control)sender).Name[2] - '1';
+            return (ch == 0) ? (int)mainform.OneChannelMeterActiveSensorType : ch;
+        }
+
+        private void ch1O3Stability_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bO3Stability[O3Slot(sender)]);
+        }
+
+        private void ch1O3UpoMeas_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.fO3UpoMeasure[O3Slot(sender)], "", -1652, 1669);
+        }
+
+        private void ch1O3UpoCal_Leave(object sender, EventArgs e)
+        {
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.fO3UpoCal[O3Slot(sender)], "", -1652, 1669);
+        }
 		
         private void ch1IP_Leave(object sender, EventArgs e)
         {

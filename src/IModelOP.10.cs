@@ -258,10 +258,21 @@ namespace M800_Configuration_Tool
             }
         }
 
-        public virtual void tabChannel_SelectedIndexChanged() { }
+        /// <summary>
+        /// Keeps the channel setup on the channel tabs the model has, as the one-channel model
+        /// keeps it on the first.
+        /// </summary>
+        public virtual void tabChannel_SelectedIndexChanged()
+        {
+            if (m_form_channelsetup.tabChannel.SelectedIndex >= MAX_UI_CHANNELNUM)
+            {
+                m_form_channelsetup.tabChannel.SelectedIndex = 0;
+            }
+        }
 
         /// <summary>
-        /// Alarm relay of each ISM channel, then the alarm events of those channels.
+        /// Alarm relay of each ISM channel, then the alarm events of the four channels (whose
+        /// check boxes are enabled only for the ISM channels the model has).
         /// </summary>
         public virtual void UpdateISMChannelAlarmUI()
         {
@@ -270,10 +281,10 @@ namespace M800_Configuration_Tool
             UpdateISMChannelAlarmRelayUI(2, ref Relays.iSM3UsedRelay);
             UpdateISMChannelAlarmRelayUI(3, ref Relays.iSM4UsedRelay);
 
-            if (EnableISMChannel[0]) form1.UpdateISMChannel_1AlarmEventsUI();
-            if (EnableISMChannel[1]) form1.UpdateISMChannel2_1AlarmEventsUI();
-            if (EnableISMChannel[2]) form1.UpdateISMChannel3_1AlarmEventsUI();
-            if (EnableISMChannel[3]) form1.UpdateISMChannel4_1AlarmEventsUI();
+            form1.UpdateISMChannel_1AlarmEventsUI();
+            form1.UpdateISMChannel2_1AlarmEventsUI();
+            form1.UpdateISMChannel3_1AlarmEventsUI();
+            form1.UpdateISMChannel4_1AlarmEventsUI();
         }
 
         private void UpdateISMChannelAlarmRelayUI(int ch, ref byte usedRelay)
@@ -303,6 +314,13 @@ namespace M800_Configuration_Tool
         {
             UpdateChannelSetupUI();
 
+            // The display mode checks its radio button; the 4- and 8-measurement layouts then
+            // show the stored lines and names.
+            RadioButton[] displayModes = { m_form_display.radioBut1Channel, m_form_display.radioBut2Channel, m_form_display.radioBut4Meas, m_form_display.radioBut8Meas };
+            displayModes[form1.m_UpdatePrinter.bDisplayMode].Checked = true;
+            radioBut4Meas_CheckedChanged();
+            radioBut8Meas_CheckedChanged();
+
             UpdateParameterSetupUI();
             UpdateDoParametersUI();
             UpdateOpticalDOParameterUI();
@@ -325,15 +343,6 @@ namespace M800_Configuration_Tool
             UpdateRelaySetupUI();
             UpdateISMChannelAlarmUI();
 
-            // A channel's pH TTM box is enabled by its sensor type, and UpdatepHISMSetupUI fills
-            // every enabled one; a channel the model lacks has no sensor, so its box is disabled.
-            for (int ch = 0; ch < EnableISMChannel.Length; ch++)
-            {
-                if (!EnableISMChannel[ch])
-                {
-                    Helper.GetControl<FormISMSetup>(m_form_ISMSetup, string.Format("ch{0}pHTTMInitial", ch + 1)).Enabled = false;
-                }
-            }
             UpdatepHISMSetupUI(EnableISMChannel);
             UpdateCondISMSetupUI();
             UpdateDOISMParametersUI();
