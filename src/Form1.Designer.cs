@@ -211,7 +211,7 @@ namespace M800_Configuration_Tool
             this.tabControl1.Controls.Add(this.tabPage_tocoutput);
             this.tabControl1.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
             this.tabControl1.Location = new System.Drawing.Point(4, 82);
-            this.tabControl1.Multiline = true;
+            this.tabControl1.Multiline = false;
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(942, 632);
