@@ -222,7 +222,7 @@ namespace M800_Configuration_Tool.Tests
                 int crc = field.Key / 256 * 256 + 254;
                 allowed.UnionWith(new[] { crc, crc + 1 });
             }
-            Assert.Empty(Enumerable.Range(0, now.Length).Where(i => old[i] != now[i] && !allowed.Contains(i)));
+            Assert.DoesNotContain(Enumerable.Range(0, now.Length), i => old[i] != now[i] && !allowed.Contains(i));
             foreach (string file in Directory.GetFiles(before).Where(f => !f.EndsWith(CUpdateFileOperator.MainBoardFileName)))
             {
                 Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(after, Path.GetFileName(file))));
