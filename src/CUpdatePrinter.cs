@@ -138,11 +138,11 @@ namespace M800_Configuration_Tool
         public byte bDisplayMode;
         public byte[] bDisplayMeasureOnLine;
         /// <summary>
-        /// Filled from NONE FsId 141 with no map entry.
+        /// Filled from NONE FsId 141.
         /// </summary>
         public string sInstrumentTag;
         /// <summary>
-        /// The backlight values come from NONE FsIds 142 to 145 and, like the tag, are not indexed.
+        /// The backlight values come from NONE FsIds 142 to 145.
         /// </summary>
         public byte bBacklighMode;
         public uint bBacklightTime, bMaxIntensity, bDimIntensity;
@@ -1400,22 +1400,25 @@ namespace M800_Configuration_Tool
                                     bgAlarmRelay = (byte)data.value;
                                     m_mapData2CfgData.Add(Helper.GetVarName(() => bgAlarmRelay), data);
                                     break;
-                                // FsIds 141 to 145 are stored in their fields only and get no map
-                                // entry, so a lookup by variable name finds nothing for them.
                                 case 141:
                                     sInstrumentTag = (String)data.value;
+                                    m_mapData2CfgData.Add(Helper.GetVarName(() => sInstrumentTag), data);
                                     break;
                                 case 142:
                                     bBacklighMode = (byte)data.value;
+                                    m_mapData2CfgData.Add(Helper.GetVarName(() => bBacklighMode), data);
                                     break;
                                 case 143:
                                     bBacklightTime = (UInt32)data.value;
+                                    m_mapData2CfgData.Add(Helper.GetVarName(() => bBacklightTime), data);
                                     break;
                                 case 144:
                                     bMaxIntensity = (UInt32)data.value;
+                                    m_mapData2CfgData.Add(Helper.GetVarName(() => bMaxIntensity), data);
                                     break;
                                 case 145:
                                     bDimIntensity = (UInt32)data.value;
+                                    m_mapData2CfgData.Add(Helper.GetVarName(() => bDimIntensity), data);
                                     break;
 
 

@@ -124,13 +124,15 @@ namespace M800_Configuration_Tool
         }      
   
         /// <summary>
-        /// Page 8 receives only fCondLinear25 from this method, but its checksum is still
-        /// recalculated.
+        /// Saves the conductivity linear 25 coefficients and the CO2 salinity and HCO3, then
+        /// recalculates the page 8 checksum.
         /// </summary>
         public void SaveCondLinearCo2SetupOnPage_8_InBuffer()
         {
             //Save Cond
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCondLinear25));
+            CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCO2Salinity));
+            CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCO2HCO3));
 
             m_UpdateEeprom.CalculatMainBoardPageChecksum(8);
         }

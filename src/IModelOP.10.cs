@@ -320,6 +320,12 @@ namespace M800_Configuration_Tool
             displayModes[form1.m_UpdatePrinter.bDisplayMode].Checked = true;
             radioBut4Meas_CheckedChanged();
             radioBut8Meas_CheckedChanged();
+            // The tag's padding NULs are dropped so that it fits the box's 12 characters.
+            Helper.QuietInitControl(m_form_display.instrumentTag, form1.m_UpdatePrinter.sInstrumentTag.TrimEnd('\0'));
+            Helper.QuietInitControl(m_form_display.backLight, form1.m_UpdatePrinter.bBacklighMode);
+            Helper.QuietInitControl(m_form_display.bkTime, form1.m_UpdatePrinter.bBacklightTime);
+            Helper.QuietInitControl(m_form_display.intensityMax, form1.m_UpdatePrinter.bMaxIntensity);
+            Helper.QuietInitControl(m_form_display.intensityMin, form1.m_UpdatePrinter.bDimIntensity);
 
             UpdateParameterSetupUI();
             UpdateDoParametersUI();
@@ -613,13 +619,22 @@ namespace M800_Configuration_Tool
         }
 
         /// <summary>
-        /// The system part of page 13: meter language, summer time, time shift and the user
-        /// protection mode, which has no handler and is read from its combo here. Form1 adds the
-        /// digital input and ISM fields and the page checksum.
+        /// The system part of page 13: display setup, meter language, summer time, time shift and
+        /// the user protection mode. The tag, the backlight and the protection mode have no
+        /// handler and are read from their controls here. Form1 adds the digital input and ISM
+        /// fields and the page checksum.
         /// </summary>
         public virtual void SaveSystemSetupOnPage13InBuffer()
         {
             Helper.SelectOptionValue(m_form_usermanagement.adminProtection, ref form1.m_UpdatePrinter.bUserProtectMode);
+            form1.m_UpdatePrinter.sInstrumentTag = m_form_display.instrumentTag.Text;
+            Helper.SelectOptionValue(m_form_display.backLight, ref form1.m_UpdatePrinter.bBacklighMode);
+
+            CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => form1.m_UpdatePrinter.sInstrumentTag));
+            CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => form1.m_UpdatePrinter.bBacklighMode));
+            CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => form1.m_UpdatePrinter.bBacklightTime));
+            CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => form1.m_UpdatePrinter.bMaxIntensity));
+            CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => form1.m_UpdatePrinter.bDimIntensity));
 
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => form1.m_UpdatePrinter.bMeterLanuage));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => form1.m_UpdatePrinter.bSummerMonth));

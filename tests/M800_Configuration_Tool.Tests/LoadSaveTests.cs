@@ -191,6 +191,9 @@ namespace M800_Configuration_Tool.Tests
                 Tuple.Create("Line2Ch", (object)1),             // ... line 2 shows CH2 ...
                 Tuple.Create("Line2M", (object)2),              // ... M3 ...
                 Tuple.Create("Line2Name", (object)"ABC"),       // ... named ABC
+                Tuple.Create("instrumentTag", (object)"TANK-7"), // ... display setup: tag ...
+                Tuple.Create("bkTime", (object)"15"),           // ... and light time
+                Tuple.Create("ch1CO2Salinity", (object)"2.5"),  // Parameter, CO2
                 Tuple.Create("user1ID", (object)"bob"),         // User
             };
             var expected = new Dictionary<int, byte[]>
@@ -203,6 +206,9 @@ namespace M800_Configuration_Tool.Tests
                 { Addr(M_ID.ID_FS_MEAS_DISP_MODE), new byte[] { 2 } },
                 { Addr(M_ID.ID_FS_MEAS_LINE, 1), new byte[] { 1 * 6 + 2 } },
                 { Addr(M_ID.ID_FS_MEAS_TITLE, 1 * 6 + 2), Text("ABC", 7) },
+                { Addr(M_ID.ID_FS_TAG), Text("TANK-7", 13) },
+                { Addr(M_ID.ID_FS_BACKLIGHT_TIME), BitConverter.GetBytes(15u) },
+                { Addr(M_ID.ID_FS_CO2_SALINITY), BitConverter.GetBytes(2.5f) },
                 { Addr(M_ID.ID_FS_USER_ID) + 22, Text("bob", 9) },
             };
             foreach (var edit in edits)
@@ -238,10 +244,15 @@ namespace M800_Configuration_Tool.Tests
         /// <summary>
         /// Every page a save writes carries the checksum of its bytes (main board pages of 256
         /// bytes, plug-in board pages of 32), including the pages whose contents the save changed.
+        /// The checksum function itself gives CRC-16/CCITT's published check value.
         /// </summary>
         [Fact]
         public void Save_EveryPageCarriesTheChecksumOfItsBytes()
         {
+            byte[] check = Text("123456789", 11);
+            CUpdateEeprom.CRC_SetCRC16_CCITT(ref check, 0, 9, 0xFFFF);
+            Assert.Equal(new byte[] { 0xB1, 0x29 }, check.Skip(9));
+
             string dir = MakeFolder(PN);
             Load(dir);
             string saved = NewFolder();
