@@ -191,148 +191,69 @@ namespace M800_Configuration_Tool
             SaveChanMeas(8);
         }
 
-        private void a1Measure_SelectedIndexChanged(object sender, EventArgs e)
+        /// <summary>
+        /// Shared by a1Measure..a8Measure: measureMode (bAout{n}MeasureMode, the unit the limits of
+        /// output n are given in) follows the chosen channel and measurement and is 0 while either
+        /// is unset; the unit label is refilled and the choice stored.
+        /// </summary>
+        private void MeasureChanged(int n, ref int measureMode)
         {
             try
             {
-                // bAout1MeasureMode is the unit the limits of this output are given in.
-                mainform.bAout1MeasureMode = 0;
-                a1_unit.Text = "";
-                if (a1sig.SelectedIndex > 0 && a1Measure.SelectedIndex >= 0)
+                ComboBox sigCB = (ComboBox)GetAoutControl(n, "sig");
+                ComboBox measCB = (ComboBox)GetAoutControl(n, "Measure");
+                Label unit = (Label)GetAoutControl(n, "_unit");
+                measureMode = 0;
+                unit.Text = "";
+                if (sigCB.SelectedIndex > 0 && measCB.SelectedIndex >= 0)
                 {
-                    mainform.bAout1MeasureMode = mainform.GetMeterMeasurementModeFromPCUI(a1sig.SelectedIndex, a1Measure.SelectedIndex + 1);
-                    mainform.LoadAoutSPUnitComboBoxItems(mainform.bAout1MeasureMode, a1_unit);
+                    measureMode = mainform.GetMeterMeasurementModeFromPCUI(sigCB.SelectedIndex, measCB.SelectedIndex + 1);
+                    mainform.LoadAoutSPUnitComboBoxItems(measureMode, unit);
                 }
-                SaveChanMeas(1);
+                SaveChanMeas(n);
             }
             catch (System.Exception)
             { }
+        }
+
+        private void a1Measure_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            MeasureChanged(1, ref mainform.bAout1MeasureMode);
         }
 
         private void a2Measure_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // bAout2MeasureMode is the unit the limits of this output are given in.
-                mainform.bAout2MeasureMode = 0;
-                a2_unit.Text = "";
-                if (a2sig.SelectedIndex > 0 && a2Measure.SelectedIndex >= 0)
-                {
-                    mainform.bAout2MeasureMode = mainform.GetMeterMeasurementModeFromPCUI(a2sig.SelectedIndex, a2Measure.SelectedIndex + 1);
-                    mainform.LoadAoutSPUnitComboBoxItems(mainform.bAout2MeasureMode, a2_unit);
-                }
-                SaveChanMeas(2);
-            }
-            catch (System.Exception)
-            { }
+            MeasureChanged(2, ref mainform.bAout2MeasureMode);
         }
 
         private void a3Measure_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // bAout3MeasureMode is the unit the limits of this output are given in.
-                mainform.bAout3MeasureMode = 0;
-                a3_unit.Text = "";
-                if (a3sig.SelectedIndex > 0 && a3Measure.SelectedIndex >= 0)
-                {
-                    mainform.bAout3MeasureMode = mainform.GetMeterMeasurementModeFromPCUI(a3sig.SelectedIndex, a3Measure.SelectedIndex + 1);
-                    mainform.LoadAoutSPUnitComboBoxItems(mainform.bAout3MeasureMode, a3_unit);
-                }
-                SaveChanMeas(3);
-            }
-            catch (System.Exception)
-            { }
+            MeasureChanged(3, ref mainform.bAout3MeasureMode);
         }
 
         private void a4Measure_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // bAout4MeasureMode is the unit the limits of this output are given in.
-                mainform.bAout4MeasureMode = 0;
-                a4_unit.Text = "";
-                if (a4sig.SelectedIndex > 0 && a4Measure.SelectedIndex >= 0)
-                {
-                    mainform.bAout4MeasureMode = mainform.GetMeterMeasurementModeFromPCUI(a4sig.SelectedIndex, a4Measure.SelectedIndex + 1);
-                    mainform.LoadAoutSPUnitComboBoxItems(mainform.bAout4MeasureMode, a4_unit);
-                }
-                SaveChanMeas(4);
-            }
-            catch (System.Exception)
-            { }
+            MeasureChanged(4, ref mainform.bAout4MeasureMode);
         }
 
         private void a5Measure_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // bAout5MeasureMode is the unit the limits of this output are given in.
-                mainform.bAout5MeasureMode = 0;
-                a5_unit.Text = "";
-                if (a5sig.SelectedIndex > 0 && a5Measure.SelectedIndex >= 0)
-                {
-                    mainform.bAout5MeasureMode = mainform.GetMeterMeasurementModeFromPCUI(a5sig.SelectedIndex, a5Measure.SelectedIndex + 1);
-                    mainform.LoadAoutSPUnitComboBoxItems(mainform.bAout5MeasureMode, a5_unit);
-                }
-                SaveChanMeas(5);
-            }
-            catch (System.Exception)
-            { }
+            MeasureChanged(5, ref mainform.bAout5MeasureMode);
         }
 
         private void a6Measure_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // bAout6MeasureMode is the unit the limits of this output are given in.
-                mainform.bAout6MeasureMode = 0;
-                a6_unit.Text = "";
-                if (a6sig.SelectedIndex > 0 && a6Measure.SelectedIndex >= 0)
-                {
-                    mainform.bAout6MeasureMode = mainform.GetMeterMeasurementModeFromPCUI(a6sig.SelectedIndex, a6Measure.SelectedIndex + 1);
-                    mainform.LoadAoutSPUnitComboBoxItems(mainform.bAout6MeasureMode, a6_unit);
-                }
-                SaveChanMeas(6);
-            }
-            catch (System.Exception)
-            { }
+            MeasureChanged(6, ref mainform.bAout6MeasureMode);
         }
 
         private void a7Measure_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // bAout7MeasureMode is the unit the limits of this output are given in.
-                mainform.bAout7MeasureMode = 0;
-                a7_unit.Text = "";
-                if (a7sig.SelectedIndex > 0 && a7Measure.SelectedIndex >= 0)
-                {
-                    mainform.bAout7MeasureMode = mainform.GetMeterMeasurementModeFromPCUI(a7sig.SelectedIndex, a7Measure.SelectedIndex + 1);
-                    mainform.LoadAoutSPUnitComboBoxItems(mainform.bAout7MeasureMode, a7_unit);
-                }
-                SaveChanMeas(7);
-            }
-            catch (System.Exception)
-            { }
+            MeasureChanged(7, ref mainform.bAout7MeasureMode);
         }
 
         private void a8Measure_SelectedIndexChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // bAout8MeasureMode is the unit the limits of this output are given in.
-                mainform.bAout8MeasureMode = 0;
-                a8_unit.Text = "";
-                if (a8sig.SelectedIndex > 0 && a8Measure.SelectedIndex >= 0)
-                {
-                    mainform.bAout8MeasureMode = mainform.GetMeterMeasurementModeFromPCUI(a8sig.SelectedIndex, a8Measure.SelectedIndex + 1);
-                    mainform.LoadAoutSPUnitComboBoxItems(mainform.bAout8MeasureMode, a8_unit);
-                }
-                SaveChanMeas(8);
-            }
-            catch (System.Exception)
-            { }
+            MeasureChanged(8, ref mainform.bAout8MeasureMode);
         }
 
         /// <summary>
