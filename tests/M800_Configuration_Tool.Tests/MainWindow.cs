@@ -26,6 +26,8 @@ namespace M800_Configuration_Tool.Tests
             Path.Combine(Path.GetTempPath(), "m800-tests-" + Guid.NewGuid().ToString("N"));
 
         private static Form1 form;
+        private static Thread ui;
+        private static Exception failure;
 
         public static Form1 Form
         {
@@ -46,8 +48,7 @@ namespace M800_Configuration_Tool.Tests
             Environment.SetEnvironmentVariable("M800_DEVICE_DIR", null);
 
             var ready = new ManualResetEvent(false);
-            Exception failure = null;
-            var ui = new Thread(() =>
+            ui = new Thread(() =>
             {
                 try
                 {
@@ -71,15 +72,31 @@ namespace M800_Configuration_Tool.Tests
             }
         }
 
-        /// <summary>Runs f on the UI thread and returns its result.</summary>
+        /// <summary>
+        /// Runs f on the UI thread and returns its result. Fails, rather than waiting for ever,
+        /// once the UI thread has ended (an exception that left its message loop, say).
+        /// </summary>
         public static T OnUi<T>(Func<T> f)
         {
-            return (T)Form.Invoke(f);
+            return (T)OnUi((Delegate)f);
         }
 
         public static void OnUi(Action a)
         {
-            Form.Invoke(a);
+            OnUi((Delegate)a);
+        }
+
+        private static object OnUi(Delegate d)
+        {
+            IAsyncResult call = Form.BeginInvoke(d);
+            while (!call.AsyncWaitHandle.WaitOne(1000))
+            {
+                if (!ui.IsAlive)
+                {
+                    throw new InvalidOperationException("The main window's UI thread has ended", failure);
+                }
+            }
+            return Form.EndInvoke(call);
         }
 
         /// <summary>
