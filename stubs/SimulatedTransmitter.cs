@@ -81,11 +81,13 @@ namespace M800_Configuration_Tool
         {
             lock (m_Lock)
             {
-                if (!IsAttached)
+                // The folder is read once: the variable may change between two reads.
+                string folder = Folder;
+                if (string.IsNullOrEmpty(folder) || !Directory.Exists(folder))
                 {
                     return false;
                 }
-                LoadImages(Folder);
+                LoadImages(folder);
                 devicePathName[0] = DEVICE_PATH;
                 return true;
             }
