@@ -68,9 +68,13 @@ namespace M800_Configuration_Tool
             get { return Environment.GetEnvironmentVariable("M800_DEVICE_DIR"); }
         }
 
-        private static bool IsAttached
+        /// <summary>
+        /// Whether folder (Folder, read once by the caller: the variable may change between two
+        /// reads) holds a transmitter.
+        /// </summary>
+        private static bool IsAttached(string folder)
         {
-            get { return !string.IsNullOrEmpty(Folder) && Directory.Exists(Folder); }
+            return !string.IsNullOrEmpty(folder) && Directory.Exists(folder);
         }
 
         #region handles
@@ -81,9 +85,8 @@ namespace M800_Configuration_Tool
         {
             lock (m_Lock)
             {
-                // The folder is read once: the variable may change between two reads.
                 string folder = Folder;
-                if (string.IsNullOrEmpty(folder) || !Directory.Exists(folder))
+                if (!IsAttached(folder))
                 {
                     return false;
                 }
@@ -95,13 +98,13 @@ namespace M800_Configuration_Tool
 
         public static SafeFileHandle Open(string path)
         {
-            bool device = (path == DEVICE_PATH) && IsAttached;
+            bool device = (path == DEVICE_PATH) && IsAttached(Folder);
             return new SafeFileHandle(device ? DEVICE_HANDLE : (IntPtr)(-1), false);
         }
 
         public static bool IsDeviceHandle(SafeFileHandle handle)
         {
-            return handle != null && handle.DangerousGetHandle() == DEVICE_HANDLE && IsAttached;
+            return handle != null && handle.DangerousGetHandle() == DEVICE_HANDLE && IsAttached(Folder);
         }
         #endregion
 
