@@ -102,7 +102,7 @@ namespace M800_Configuration_Tool
 
         private void cleanInterval_Leave(object sender, EventArgs e)
         {
-            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.fCleanInterval, "", 0, 9999);
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.fCleanInterval, "", 0, 999.91f);
         }
 
         private void cleanTime_Leave(object sender, EventArgs e)
@@ -113,7 +113,7 @@ namespace M800_Configuration_Tool
         private void cleanholdtime_Leave(object sender, EventArgs e)
         {
             // Held as ushort despite the f prefix.
-            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.fCleanHoldTime, "", (ushort)0, (ushort)9999);
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.fCleanHoldTime, "", (ushort)20, (ushort)480);
         }
 
         private void cleanRelay_SelectedIndexChanged(object sender, EventArgs e)

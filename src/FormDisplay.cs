@@ -354,21 +354,21 @@ namespace M800_Configuration_Tool
         {
             if (Form1.isOnLoading)
                 return;
-            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.bMaxIntensity, string.Empty, 0u, 100u);
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.bMaxIntensity, string.Empty, 0u, 32u);
         }
 
         private void intensityMin_TextChanged(object sender, EventArgs e)
         {
             if (Form1.isOnLoading)
                 return;
-            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.bDimIntensity, string.Empty, 0u, 100u);
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.bDimIntensity, string.Empty, 0u, 32u);
         }
 
         private void bkTime_TextChanged(object sender, EventArgs e)
         {
             if (Form1.isOnLoading)
                 return;
-            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.bBacklightTime, string.Empty, 0u, 9999u);
+            Helper.InputNumberValue(sender, ref mainform.m_UpdatePrinter.bBacklightTime, string.Empty, 0u, 60u);
         }
 
         /// <summary>

@@ -242,6 +242,27 @@ namespace M800_Configuration_Tool.Tests
         }
 
         /// <summary>
+        /// A typed value outside its field's EEPROM range (the range a load clamps to) is refused
+        /// with the range message, and the box and the stored value keep the value before it.
+        /// </summary>
+        [Fact]
+        public void Edit_OutsideTheFieldsRangeIsRefused()
+        {
+            Load(MakeFolder(PN));
+            Form1 form = MainWindow.Form;
+            Edit("intensityMax", "32");
+            Assert.Equal(32u, MainWindow.OnUi(() => form.m_UpdatePrinter.bMaxIntensity));
+
+            TextBox box = (TextBox)Find("intensityMax");
+            MainWindow.OnUi(() => { Form1.isOnLoading = true; box.Text = "33"; Form1.isOnLoading = false; });
+            List<Dialog> seen = MainWindow.Drive("intensityMax_TextChanged", d => "OK", target: form.GetSubForm<FormDisplay>(), sender: box);
+
+            Assert.Equal(Form1.GetMessageTranslation("Message1").Replace("#", "0 ~ 32"), seen.Single().Text);
+            Assert.Equal("32", Shown("intensityMax"));
+            Assert.Equal(32u, MainWindow.OnUi(() => form.m_UpdatePrinter.bMaxIntensity));
+        }
+
+        /// <summary>
         /// Every page a save writes carries the checksum of its bytes (main board pages of 256
         /// bytes, plug-in board pages of 32), including the pages whose contents the save changed.
         /// The checksum function itself gives CRC-16/CCITT's published check value.

@@ -113,9 +113,9 @@ namespace M800_Configuration_Tool.Tests
         /// Clicks a handler (name, with (sender, EventArgs)) of the main window, or of target (a
         /// sub-form), as a user does, and answers every modal dialog it opens with
         /// <paramref name="answer"/> until the handler returns. Returns the dialogs seen, in order,
-        /// as "caption|text|buttons".
+        /// as "caption|text|buttons". sender, when given, is the handler's sender (a text box, say).
         /// </summary>
-        public static List<Dialog> Drive(string handler, Func<Dialog, string> answer, int timeoutSeconds = 120, Control target = null)
+        public static List<Dialog> Drive(string handler, Func<Dialog, string> answer, int timeoutSeconds = 120, Control target = null, object sender = null)
         {
             target = target ?? Form;
             MethodInfo mi = target.GetType().GetMethod(handler,
@@ -127,7 +127,7 @@ namespace M800_Configuration_Tool.Tests
             {
                 try
                 {
-                    mi.Invoke(target, new object[] { target, EventArgs.Empty });
+                    mi.Invoke(target, new object[] { sender ?? target, EventArgs.Empty });
                 }
                 catch (TargetInvocationException ex)
                 {
