@@ -416,7 +416,7 @@ namespace M800_Configuration_Tool
 									// Every character after the first '\0' is set to '\0', so
 									// leftover text after the terminator is not written into the
 									// 12-byte SW field.
-									for (i = tempStr.IndexOf('\0');i < tempStr.Length;i++)
+									for (i = tempStr.IndexOf('\0');i >= 0 && i < tempStr.Length;i++)
 									{
 										strBuilder[i] = '\0';
 									}
