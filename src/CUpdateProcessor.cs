@@ -685,6 +685,7 @@ namespace M800_Configuration_Tool
                                 if (false == flag)
                                 {
                                     Trace.WriteLineIf(true, "Read retry failed!");
+                                    break;
                                 }
                                 // A reply with 'D' in byte 0 and 'W' in byte 5 keeps STAT_READ, so
                                 // the next pass reads again. Any other reply goes to the form and
@@ -778,6 +779,7 @@ namespace M800_Configuration_Tool
                             }
                             else
                             {
+                                Clear();
                                 ShowMessage(STRTINGLIST.Error3);
                             }
                         }
