@@ -116,7 +116,7 @@ namespace M800_Configuration_Tool
                 // its previous contents when the read fails.
                 Array.Copy(m_ReadBuf, 1, pbuf, 0, 64);
             }
-            return true;
+            return result;
            
        
         }
