@@ -396,7 +396,7 @@ namespace M800_Configuration_Tool
 
         /// <summary>
         /// Reads the meter parameters, then resets and refills the relay, analog output and input
-        /// usage flags before the model refreshes its screens; any exception is swallowed and
+        /// usage flags before the model refreshes its screens; any exception is reported and
         /// hasLoaded stays unchanged.
         /// </summary>
         public void UpdateUserInterface()
@@ -426,8 +426,10 @@ namespace M800_Configuration_Tool
                 // exception.
                 hasLoaded = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Debug.WriteLine(ex.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         
