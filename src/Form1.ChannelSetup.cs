@@ -779,6 +779,7 @@ namespace M800_Configuration_Tool
                 // Check which position is valid
                 var pos = HasValidComboUnitPosition(chan, E_MEAID.M_NONE);
                 Meas.SetSelectedMeas(ctrl, (int)pos);
+                return;
             }
 
             if (Form1.isOnLoading) { return; }
@@ -846,6 +847,7 @@ namespace M800_Configuration_Tool
                 // Check which position is valid
                 var pos = HasValidComboUnitPosition((E_CHANNELID)yChan, E_MEAID.M_NONE);
                 Meas.SetSelectedMeas(ctrl, (int)pos);
+                return;
             }
 
             if (Form1.isOnLoading)

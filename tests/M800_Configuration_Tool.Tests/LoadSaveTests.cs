@@ -263,6 +263,26 @@ namespace M800_Configuration_Tool.Tests
         }
 
         /// <summary>
+        /// An A measurement at a position that holds an A&amp;B unit itself moves to the first free
+        /// position, and that position, not the refused one, is stored.
+        /// </summary>
+        [Fact]
+        public void ABUnit_AMeasurementAtAnABPositionStoresTheFreePosition()
+        {
+            Load(MakeFolder(PN));
+            Form1 form = MainWindow.Form;
+            ComboBox mode = (ComboBox)Find("ch1m1Mode");
+            int aPlusB = MainWindow.OnUi(() => mode.Items.Cast<UnitBase>().ToList().FindIndex(u => u.Value == (int)E_MEASUNITINDEX.UNIT_APlusB));
+            Edit("ch1m1Mode", aPlusB);
+            Edit("ch1m1AM", 1);                     // M3, so that M2 may take an A&B unit too
+            Edit("ch1m2Mode", aPlusB);
+            Edit("ch1m1AM", 0);                     // M2: moves on to M3, the first free position
+
+            Assert.Equal(1, Shown("ch1m1AM"));
+            Assert.Equal(2, MainWindow.OnUi(() => form.m_UpdatePrinter.bMeasurementAMeas[0]));
+        }
+
+        /// <summary>
         /// Every page a save writes carries the checksum of its bytes (main board pages of 256
         /// bytes, plug-in board pages of 32), including the pages whose contents the save changed.
         /// The checksum function itself gives CRC-16/CCITT's published check value.
