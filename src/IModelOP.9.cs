@@ -111,7 +111,7 @@ namespace M800_Configuration_Tool
 
                         str = "Line" + (index_address + 1).ToString() + "Ch";
                         ComboBox combox = (ComboBox)Helper.GetControl(m_form_display, str);
-                        combox.Enabled = ((k * 4 + l) < MAX_UI_CHANNELNUM * 6 && combox.Parent.Enabled);
+                        combox.Enabled = ((16 + k * 4 + l) < MAX_UI_CHANNELNUM * 6 && combox.Parent.Enabled);
                         tmp = Helper.DisableControlEvents(combox); //temperaryly disable event
                         if (combox.Enabled)
                         {

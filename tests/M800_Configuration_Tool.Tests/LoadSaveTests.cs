@@ -215,6 +215,9 @@ namespace M800_Configuration_Tool.Tests
             {
                 Edit(edit.Item1, edit.Item2);
             }
+            // 4 channels give 24 measurements: in the 4-measurement layout line 40 shows slot 23,
+            // and line 41 (slot 24) stays off although its page is on.
+            Assert.Equal(new[] { true, false }, new[] { Find("Line40Ch"), Find("Line41Ch") }.Select(c => MainWindow.OnUi(() => c.Enabled)));
             string after = NewFolder();
             Assert.Equal(Message(STRTINGLIST.String25), Save(after));
 
