@@ -43,7 +43,7 @@ namespace M800_Configuration_Tool
 
             // 
             // flowchannelgroup
-            // #2391 Flow parameter move to Flow tab
+            // Flow parameter move to Flow tab
             this.flowchannelgroup.BackColor = System.Drawing.SystemColors.ControlLight;
             this.flowchannelgroup.Controls.Add(this.label3);
             //P3 TDSChannel Dropdowns Start
