@@ -345,7 +345,7 @@ namespace M800_Configuration_Tool
             {
 
                 // This is the fifth check. It is refused by unchecking the box below.
-                if (mainform.adminCheckedFavoriteMenus < 4)
+                if (mainform.adminCheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.adminCheckedFavoriteMenus += 1;
                 }
@@ -383,7 +383,7 @@ namespace M800_Configuration_Tool
             if (cb.Checked) //If checked set 
             {
 
-                if (mainform.user1CheckedFavoriteMenus < 4)
+                if (mainform.user1CheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.user1CheckedFavoriteMenus += 1;
                 }
@@ -416,7 +416,7 @@ namespace M800_Configuration_Tool
             if (cb.Checked) //If checked set 
             {
 
-                if (mainform.user2CheckedFavoriteMenus < 4)
+                if (mainform.user2CheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.user2CheckedFavoriteMenus += 1;
                 }
@@ -449,7 +449,7 @@ namespace M800_Configuration_Tool
             if (cb.Checked) //If checked set 
             {
 
-                if (mainform.user3CheckedFavoriteMenus < 4)
+                if (mainform.user3CheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.user3CheckedFavoriteMenus += 1;
                 }
@@ -482,7 +482,7 @@ namespace M800_Configuration_Tool
             if (cb.Checked) //If checked set 
             {
 
-                if (mainform.user4CheckedFavoriteMenus < 4)
+                if (mainform.user4CheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.user4CheckedFavoriteMenus += 1;
                 }
@@ -515,7 +515,7 @@ namespace M800_Configuration_Tool
             if (cb.Checked) //If checked set 
             {
 
-                if (mainform.user5CheckedFavoriteMenus < 4)
+                if (mainform.user5CheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.user5CheckedFavoriteMenus += 1;
                 }
@@ -548,7 +548,7 @@ namespace M800_Configuration_Tool
             if (cb.Checked) //If checked set 
             {
 
-                if (mainform.user6CheckedFavoriteMenus < 4)
+                if (mainform.user6CheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.user6CheckedFavoriteMenus += 1;
                 }
@@ -581,7 +581,7 @@ namespace M800_Configuration_Tool
             if (cb.Checked) //If checked set 
             {
 
-                if (mainform.user7CheckedFavoriteMenus < 4)
+                if (mainform.user7CheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.user7CheckedFavoriteMenus += 1;
                 }
@@ -614,7 +614,7 @@ namespace M800_Configuration_Tool
             if (cb.Checked) //If checked set 
             {
 
-                if (mainform.user8CheckedFavoriteMenus < 4)
+                if (mainform.user8CheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.user8CheckedFavoriteMenus += 1;
                 }
@@ -647,7 +647,7 @@ namespace M800_Configuration_Tool
             if (cb.Checked) //If checked set 
             {
 
-                if (mainform.user9CheckedFavoriteMenus < 4)
+                if (mainform.user9CheckedFavoriteMenus < CUpdateEeprom.MAX_CONF_FAVITEM)
                 {
                     mainform.user9CheckedFavoriteMenus += 1;
                 }
