@@ -324,7 +324,7 @@ namespace M800_Configuration_Tool
             int number = 0;
             // The third character of the control name is the channel digit. "ch2…" gives 1, so the
             // name must start with "ch" followed by a single digit.
-            int selectIndex = cb.Name[2] - '1';
+            int ownChannel = cb.Name[2] - '1';
 
             try
             {
@@ -343,7 +343,7 @@ namespace M800_Configuration_Tool
                 else
                 {
                     number--;
-                    if (number == selectIndex)
+                    if (number == ownChannel)
                     {
                         number = value;
                     }
@@ -386,10 +386,10 @@ namespace M800_Configuration_Tool
             bool flag = false;
             for (int i = 0; i < 4; i++)
             {
-                string sportxname = string.Format("ch{0}", i + 1);
-                string sportname = string.Format("{0}ProcPressure", sportxname);
-                ComboBox cb = (ComboBox)Helper.GetControl(this, sportname);
-                if (cb.Enabled && (cb.SelectedIndex == 1))
+                string chName = string.Format("ch{0}", i + 1);
+                string procPressureName = string.Format("{0}ProcPressure", chName);
+                ComboBox cb = (ComboBox)Helper.GetControl(this, procPressureName);
+                if (cb.Enabled && (cb.SelectedIndex == (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input))
                 {
                     // The translated text uses "#" as the placeholder, so it is turned into "{0}"
                     // before formatting.
@@ -399,9 +399,9 @@ namespace M800_Configuration_Tool
                     break;
                 }
 
-                string soptxxname = string.Format("{0}OptProcPressure", sportxname);
-                ComboBox cbopt = (ComboBox)Helper.GetControl(this, soptxxname);
-                if (cbopt.Enabled && (cbopt.SelectedIndex == 1))
+                string optProcPressureName = string.Format("{0}OptProcPressure", chName);
+                ComboBox cbopt = (ComboBox)Helper.GetControl(this, optProcPressureName);
+                if (cbopt.Enabled && (cbopt.SelectedIndex == (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input))
                 {
                     MessageBox.Show(string.Format(Form1.GetMessageTranslation("Message126").Replace("#", "{0}"), i + 1),
                         Form1.GetMessageTranslation("Message93"), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -417,7 +417,7 @@ namespace M800_Configuration_Tool
         /// requires 0..9999. On failure the box is restored to originalValue, a message is shown,
         /// and nothing else happens. An unknown unit is not checked at all.
         /// </summary>
-        private void VerifyCO2PressureInputVale(int pressureUnit, float pressureInput, TextBox PressureBox, float originalValue)
+        private void VerifyCO2PressureInputValue(int pressureUnit, float pressureInput, TextBox PressureBox, float originalValue)
         {
             float tempPressure = 0;
             switch (pressureUnit)
@@ -523,7 +523,7 @@ namespace M800_Configuration_Tool
         }
         #endregion
 
-        #region channelxmeasuremoyc
+        #region chXmY TOC compensation
         private void ch1m1TocCompMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox cb = (ComboBox)sender;
@@ -599,7 +599,7 @@ namespace M800_Configuration_Tool
         }
         #endregion
 
-        #region measure1chx lc
+        #region mN conductivity compensation
         private void m1Comp_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox cb = (ComboBox)(sender);

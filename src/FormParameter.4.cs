@@ -193,24 +193,24 @@ namespace M800_Configuration_Tool
         private void ch1OptProcPressure_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox comboBox = ((ComboBox)sender);
-            if (comboBox.SelectedIndex == 1)
+            if (comboBox.SelectedIndex == (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input)
             {
                 if(mainform.m_form_channelsetup.IsUsing4_20AmSensor())
                 {
                     // Resetting to 0 raises this handler again, and item 0 passes every check and
                     // is stored.
-                    comboBox.SelectedIndex = 0;
+                    comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                     return;
                 }
                 if (m_modelOP.HasAin == false)
                 {
-                    comboBox.SelectedIndex = 0;
+                    comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                     return;
                 }
             }
-            else if(m_modelOP.IsBUSModel == false && comboBox.SelectedIndex > 1)//no aMp current out ; no Bus out
+            else if(m_modelOP.IsBUSModel == false && comboBox.SelectedIndex > (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input)//no aMp current out ; no Bus out
             {
-                comboBox.SelectedIndex = 0;
+                comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                 return;
             }
 
@@ -224,23 +224,23 @@ namespace M800_Configuration_Tool
         private void ch2OptProcPressure_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox comboBox = ((ComboBox)sender);
-            if (comboBox.SelectedIndex == 1)
+            if (comboBox.SelectedIndex == (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input)
             {
                 if (mainform.m_form_channelsetup.IsUsing4_20AmSensor())
                 {
-                    comboBox.SelectedIndex = 0;
+                    comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                     return;
                 }
 
                 if (m_modelOP.HasAin == false)
                 {
-                    comboBox.SelectedIndex = 0;
+                    comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                     return;
                 }
             }
-            if (m_modelOP.IsBUSModel == false && comboBox.SelectedIndex > 1)//no aMp current out ; no Bus out
+            if (m_modelOP.IsBUSModel == false && comboBox.SelectedIndex > (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input)//no aMp current out ; no Bus out
             {
-                comboBox.SelectedIndex = 0;
+                comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                 return;
             }
             Helper.SelectOptionValue((ComboBox)sender, ref mainform.m_UpdatePrinter.bOptDOProcPressSel[1]);
@@ -249,22 +249,22 @@ namespace M800_Configuration_Tool
         private void ch3OptProcPressure_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox comboBox = ((ComboBox)sender);
-            if (comboBox.SelectedIndex == 1)
+            if (comboBox.SelectedIndex == (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input)
             {
                 if (mainform.m_form_channelsetup.IsUsing4_20AmSensor())
                 {
-                    comboBox.SelectedIndex = 0;
+                    comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                     return;
                 }
                 if (m_modelOP.HasAin == false)
                 {
-                    comboBox.SelectedIndex = 0;
+                    comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                     return;
                 }
             }
-            else if (m_modelOP.IsBUSModel == false && comboBox.SelectedIndex > 1)//no aMp current out ; no Bus out
+            else if (m_modelOP.IsBUSModel == false && comboBox.SelectedIndex > (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input)//no aMp current out ; no Bus out
             {
-                comboBox.SelectedIndex = 0;
+                comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                 return;
             }
             Helper.SelectOptionValue((ComboBox)sender, ref mainform.m_UpdatePrinter.bOptDOProcPressSel[2]);
@@ -273,23 +273,23 @@ namespace M800_Configuration_Tool
         private void ch4OptProcPressure_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox comboBox = (ComboBox)sender;
-            if (comboBox.SelectedIndex == 1)
+            if (comboBox.SelectedIndex == (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input)
             {
                 if (mainform.m_form_channelsetup.IsUsing4_20AmSensor())
                 {
-                    comboBox.SelectedIndex = 0;
+                    comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                     return;
                 }
 
                 if (m_modelOP.HasAin == false)
                 {
-                    comboBox.SelectedIndex = 0;
+                    comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                     return;
                 }
             }
-            else if (m_modelOP.IsBUSModel == false && comboBox.SelectedIndex > 1)//no aMp current out ; no Bus out
+            else if (m_modelOP.IsBUSModel == false && comboBox.SelectedIndex > (int)Helper.DO_PROCESS_PRESS_SEL._4_20mA_input)//no aMp current out ; no Bus out
             {
-                comboBox.SelectedIndex = 0;
+                comboBox.SelectedIndex = (int)Helper.DO_PROCESS_PRESS_SEL.Fixed_value;
                 return;
             }
             Helper.SelectOptionValue((ComboBox)sender, ref mainform.m_UpdatePrinter.bOptDOProcPressSel[3]);

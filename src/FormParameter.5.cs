@@ -31,7 +31,7 @@ namespace M800_Configuration_Tool
         {
             // Channel 1 writes to the slot chosen by OneChannelMeterActiveSensorType. That value
             // cast to int must be a valid index into bOptDOLED.
-            Helper.SelectOptionValue((object)sender, ref mainform.m_UpdatePrinter.bOptDOLED[(int)mainform.OneChannelMeterActiveSensorType]);
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bOptDOLED[(int)mainform.OneChannelMeterActiveSensorType]);
         }
 
         private void ch2OptLED_SelectedIndexChanged(object sender, EventArgs e)
@@ -51,7 +51,7 @@ namespace M800_Configuration_Tool
 
         private void ch1OptCalMode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Helper.SelectOptionValue((object)sender, ref mainform.m_UpdatePrinter.bOptCalMode[(int)mainform.OneChannelMeterActiveSensorType]);
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bOptCalMode[(int)mainform.OneChannelMeterActiveSensorType]);
         }
         private void ch2OptCalMode_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -67,7 +67,7 @@ namespace M800_Configuration_Tool
         }
         private void ch1CO2HiStability_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Helper.SelectOptionValue((object)sender, ref mainform.m_UpdatePrinter.bCO2HiStability[(int)mainform.OneChannelMeterActiveSensorType]);
+            Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bCO2HiStability[(int)mainform.OneChannelMeterActiveSensorType]);
         }
         private void ch2CO2HiStability_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -85,7 +85,7 @@ namespace M800_Configuration_Tool
         {
             // The dependent boxes are refreshed only when SelectOptionValue reports success. A
             // failed or unchanged selection leaves them as they are.
-            if (Helper.SelectOptionValue((object)sender, ref mainform.m_UpdatePrinter.bCO2HiSolution[(int)mainform.OneChannelMeterActiveSensorType]))
+            if (Helper.SelectOptionValue(sender, ref mainform.m_UpdatePrinter.bCO2HiSolution[(int)mainform.OneChannelMeterActiveSensorType]))
             {
                 // The cast assumes this handler is wired only to a ComboBox; any other sender
                 // throws InvalidCastException.

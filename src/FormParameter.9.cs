@@ -420,7 +420,7 @@ namespace M800_Configuration_Tool
             // 
             // label132
             // 
-            //2391 V0.5 Replaced TDS with TDS Factor
+            // Replaced TDS with TDS Factor
             this.label132.Location = new System.Drawing.Point(303, 18);
             this.label132.Name = "label132";
             this.label132.Size = new System.Drawing.Size(86, 57);
@@ -556,7 +556,6 @@ namespace M800_Configuration_Tool
             this.label406.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
 
 
-            //2391 V0.4
             // 
             // tabPageConcentration
             // 
