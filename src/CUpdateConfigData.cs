@@ -755,7 +755,7 @@ namespace M800_Configuration_Tool
                 O2_CalPressureUnit = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2_CAL_PRESS_UNIT, CFG_CATEGORY.ISM_CHANNEL);
                 O2_ProcPressure = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2_PROC_PRESS, CFG_CATEGORY.ISM_CHANNEL);
                 O2_ProcPressureUnit = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2_PROC_PRESS_UNIT, CFG_CATEGORY.ISM_CHANNEL);
-                O2_Salinity = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2_SALINTIY, CFG_CATEGORY.ISM_CHANNEL);
+                O2_Salinity = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2_SALINITY, CFG_CATEGORY.ISM_CHANNEL);
                 O2_CalHumidity = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2_CAL_HUMIDITY, CFG_CATEGORY.ISM_CHANNEL);
                 O2_ProcCalPressFlag = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2_PROC_CAL_PRES_FLAG, CFG_CATEGORY.ISM_CHANNEL);
                 O2_ProcPressSel = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2_PROC_PRES_SEL, CFG_CATEGORY.ISM_CHANNEL);
@@ -780,7 +780,7 @@ namespace M800_Configuration_Tool
                 OptO2_CalPressureUnit = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2OPT_CAL_PRESS_UNIT, CFG_CATEGORY.ISM_CHANNEL);
                 OptO2_ProcPressure = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2OPT_PROC_PRESS, CFG_CATEGORY.ISM_CHANNEL);
                 OptO2_ProcPressureUnit = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2OPT_PROC_PRESS_UNIT, CFG_CATEGORY.ISM_CHANNEL);
-                OptO2_Salinity = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2OPT_SALINTIY, CFG_CATEGORY.ISM_CHANNEL);
+                OptO2_Salinity = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2OPT_SALINITY, CFG_CATEGORY.ISM_CHANNEL);
                 OptO2_CalHumidity = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2OPT_CAL_HUMIDITY, CFG_CATEGORY.ISM_CHANNEL);
                 OptO2_ProcCalPressFlag = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2OPT_PROC_CAL_PRES_FLAG, CFG_CATEGORY.ISM_CHANNEL);
                 OptO2_ProcPressSel = new CfgData(CUpdateEeprom.EEPROM_M_FS_ID.ID_FS_O2OPT_PROC_PRES_SEL, CFG_CATEGORY.ISM_CHANNEL);
@@ -2042,7 +2042,7 @@ namespace M800_Configuration_Tool
             public CfgData PN_SLAVE_DEVICENAME;
             public CfgData_PNSlaveWorkingData(int para)
             {
-                PN_SLAVE_IP = new CfgData(CUpdateEeprom.EEPROM_PN_FS_ID.ID_FS_ADDR_PN_DEvice_IP_ADDR, CFG_CATEGORY.NONE);
+                PN_SLAVE_IP = new CfgData(CUpdateEeprom.EEPROM_PN_FS_ID.ID_FS_ADDR_PN_DEVICE_IP_ADDR, CFG_CATEGORY.NONE);
                 PN_SLAVE_NETMASK = new CfgData(CUpdateEeprom.EEPROM_PN_FS_ID.ID_FS_ADDR_PN_DEVICE_NETMASK, CFG_CATEGORY.NONE);
                 PN_SLAVE_GATEWAY = new CfgData(CUpdateEeprom.EEPROM_PN_FS_ID.ID_FS_ADDR_PN_DEVICE_GATEWAY, CFG_CATEGORY.NONE);
                 PN_SLAVE_MAC = new CfgData(CUpdateEeprom.EEPROM_PN_FS_ID.ID_FS_ADDR_PN_DEVICE_MAC_ADDR, CFG_CATEGORY.NONE);

@@ -59,8 +59,8 @@ namespace M800_Configuration_Tool
             ADDR_MAINBOARD_SN = 70,//20 Byte PUINT8       主板产品序列号
             ADDR_MAINBOARD_PN = 90,//11 Byte PUINT8       主板产品型号
             ADDR_TRANSMITTER_HART_SHORT_ADDRESS = 101, //1BYTE                  HART地址,V1.07版本引入的Hart地址
-            ADDR_MIANBORAD_SW_VERSION = 106, //12 Byte UINT8      主板软件版本
-            ADDR_MIANBORAD_HW_VERSION = 118, //12 Byte UINT8       主板硬件板本
+            ADDR_MAINBOARD_SW_VERSION = 106, //12 Byte UINT8      主板软件版本
+            ADDR_MAINBOARD_HW_VERSION = 118, //12 Byte UINT8       主板硬件板本
             /// <summary>
             /// The four sub-board SN/PN pairs repeat with a stride of 28 bytes (17 + 11): 130, 158,
             /// 186, 214.
@@ -84,7 +84,7 @@ namespace M800_Configuration_Tool
             /// This CRC covers address 0 up to 253, which is every byte of page 0 before the CRC
             /// itself.
             /// </summary>
-            ADDR_HEARDER_CRC16 = 254, //2   Byte UINT16      错误校验CRC，从地址0开始
+            ADDR_HEADER_CRC16 = 254, //2   Byte UINT16      错误校验CRC，从地址0开始
 
             /// <summary>
             /// The fifth sub-board's SN/PN pair did not fit in page 0, so it starts page 1. It
@@ -99,7 +99,7 @@ namespace M800_Configuration_Tool
             /// The version field sits right after the fifth sub-board PN, at 273 + 11 = 284.
             /// </summary>
             ADDR_EEPROM_VER = 284, //4Byte
-            ADDR_PAGE_1_RESERCE = 288,
+            ADDR_PAGE_1_RESERVE = 288,
             /// <summary>
             /// 0x100 + 254 = 510.
             /// </summary>
@@ -186,7 +186,7 @@ namespace M800_Configuration_Tool
             ADDR_CO2HI_STABILITY = 1364, //6
             ADDR_CO2HI_SOLUB_OPTION = 1370, //6
             ADDR_CO2HI_SOLUB_VALUE = 1376, //24
-            ADDR_CO2HI_TIME_FACTOR = 1400, //24             
+            ADDR_CO2HI_TEMP_FACTOR = 1400, //24             
 
             ADDR_TURBIDITY_CAL_SET = 1424, //1
             ADDR_TURBIDITY_UNITNAME = 1425, //5
@@ -208,7 +208,7 @@ namespace M800_Configuration_Tool
             ADDR_O2_CAL_PRESS_UNIT = 1560, //6
             ADDR_O2_PROC_PRESS = 1566, //24
             ADDR_O2_PROC_PRESS_UNIT = 1590, //6
-            ADDR_O2_SALINTIY = 1596, //24
+            ADDR_O2_SALINITY = 1596, //24
             ADDR_O2_CAL_HUMIDITY = 1620, //24
             ADDR_O2_PROC_CAL_PRES_FLAG = 1644, //6
             ADDR_O2_PROC_PRESS_SEL = 1650, //6
@@ -254,7 +254,7 @@ namespace M800_Configuration_Tool
             ADDR_COND_LINEAR_25_COEF = 2048, //144
             ADDR_COND_STABILITY = 2192, //36
             ADDR_CO2_SALINITY = 2228, //144
-            ADDR_CO2_HNO3 = 2372, //24
+            ADDR_CO2_HCO3 = 2372, //24
 
             ADDR_PAGE_8_RESERVE = 2396,
             /// <summary>
@@ -613,7 +613,7 @@ namespace M800_Configuration_Tool
             ADDR_O2OPT_CAL_PRESS_UNIT = 5912, //6
             ADDR_O2OPT_PROC_PRESS = 5918, //24
             ADDR_O2OPT_PROC_PRESS_UNIT = 5942, //6
-            ADDR_O2OPT_SALINTIY = 5948, //24
+            ADDR_O2OPT_SALINITY = 5948, //24
             ADDR_O2OPT_CAL_HUMIDITY = 5972, //24
             ADDR_O2OPT_PROC_CAL_PRES_FLAG = 5996, //6
             ADDR_O2OPT_PROC_PRESS_SEL = 6002, //6

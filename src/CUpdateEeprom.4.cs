@@ -17,7 +17,7 @@ namespace M800_Configuration_Tool
             /// The flag and identity slots take 0 through 7.
             /// </summary>
             ID_FS_CONF_FLAG = 0,
-            ID_FS_TUBIDITY_DATA_CONF_FALG,
+            ID_FS_TURBIDITY_DATA_CONF_FLAG,
             ID_FS_SW_UPDATE_FLAG,
             ID_FS_SLAVEBOARD_PRODUCTION_FLAG,
             ID_FS_SLAVEBOARD_SN,
@@ -151,10 +151,9 @@ namespace M800_Configuration_Tool
         }
 
         /// <summary>
-        /// Main board ids. The values are fixed, not taken from the declaration order: the decoder
-        /// tests raw numbers (431 to 434 messages, 442 to 445 logbook, 245 to 247 users) and the
-        /// printer switches on raw numbers (for example 29 display mode, 146 language, 230 general
-        /// alarm relay). Ids of items this tool does not read have no member, so the numbering
+        /// Main board ids. The values are fixed, not taken from the declaration order: the printer
+        /// switches on raw numbers (for example 29 display mode, 146 language, 230 general alarm
+        /// relay). Ids of items this tool does not read have no member, so the numbering
         /// jumps where noted. Each table entry is keyed by these values.
         /// </summary>
         public enum EEPROM_M_FS_ID
@@ -229,7 +228,7 @@ namespace M800_Configuration_Tool
             ID_FS_O2_CAL_PRESS_UNIT = 69,
             ID_FS_O2_PROC_PRESS = 70,
             ID_FS_O2_PROC_PRESS_UNIT = 71,
-            ID_FS_O2_SALINTIY = 72,
+            ID_FS_O2_SALINITY = 72,
             ID_FS_O2_CAL_HUMIDITY = 73,
             ID_FS_O2_PROC_CAL_PRES_FLAG = 74,
             ID_FS_O2_PROC_PRES_SEL = 75,
@@ -401,7 +400,7 @@ namespace M800_Configuration_Tool
             ID_FS_O2OPT_CAL_PRESS_UNIT = 249,
             ID_FS_O2OPT_PROC_PRESS = 250,
             ID_FS_O2OPT_PROC_PRESS_UNIT = 251,
-            ID_FS_O2OPT_SALINTIY = 252,
+            ID_FS_O2OPT_SALINITY = 252,
             ID_FS_O2OPT_CAL_HUMIDITY = 253,
             ID_FS_O2OPT_PROC_CAL_PRES_FLAG = 254,
             ID_FS_O2OPT_PROC_PRES_SEL = 255,
@@ -721,7 +720,7 @@ namespace M800_Configuration_Tool
             ID_FS_SLAVEBOARD_PN,
             ID_FS_SLAVEBOARD_SW_VER,
             ID_FS_SLAVEBOARD_HW_VER,
-            ID_FS_ADDR_PN_DEvice_IP_ADDR,
+            ID_FS_ADDR_PN_DEVICE_IP_ADDR,
             ID_FS_ADDR_PN_DEVICE_NETMASK,
             ID_FS_ADDR_PN_DEVICE_GATEWAY,
             ID_FS_ADDR_PN_DEVICE_MAC_ADDR,

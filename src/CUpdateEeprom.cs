@@ -535,17 +535,17 @@ namespace M800_Configuration_Tool
 				// over several pages. For example, message index 30 gives 30 / 23 = 1, so page
 				// Page+1, and byte 30 % 23 * 11 = 77. Logbook index 12 gives page Page+1 and byte
 				// 2 * 25 = 50.
-				if (fsIdx == 431 || fsIdx == 432 || fsIdx == 433 || fsIdx == 434) // E6MsgParameter
+				if (fsIdx >= (int)EEPROM_M_FS_ID.ID_FS_MESSAGE_ID && fsIdx <= (int)EEPROM_M_FS_ID.ID_FS_MESSAGE_VALUE) // E6MsgParameter
 				{
 					paraIdx = index / MAX_MESSAGE_EACH_PAGE + (int)tmpRes.Page;
 					byteIdx = (index % MAX_MESSAGE_EACH_PAGE) * NVMEM_ONEMSG_SIZE;
 				}
-				else if (fsIdx == 442 || fsIdx == 443 || fsIdx == 444 || fsIdx == 445) // EventLogBookInfo
+				else if (fsIdx >= (int)EEPROM_M_FS_ID.ID_FS_LOGBOOK_ID && fsIdx <= (int)EEPROM_M_FS_ID.ID_FS_LOGBOOK_RESERVESTR) // EventLogBookInfo
 				{
 					paraIdx = index / MAX_LOGBOOKITEM_EACH_PAGE + (int)tmpRes.Page;
 					byteIdx = (index % MAX_LOGBOOKITEM_EACH_PAGE) * NVMEM_ONELOGBOOK_SIZE;
 				}
-				else if (fsIdx == 245 || fsIdx == 246 || fsIdx == 247) // E6EPGTModelParameter
+				else if (fsIdx >= (int)EEPROM_M_FS_ID.ID_FS_USER_ID && fsIdx <= (int)EEPROM_M_FS_ID.ID_FS_USER_ACCESS) // E6EPGTModelParameter
 				{
 					// All user-management records sit on one page: byte offset is index * 22, with
 					// no page carry.
@@ -715,12 +715,12 @@ namespace M800_Configuration_Tool
 						break;
 					case FP32_DATATYPE: // 32F
 						tmpValueFloat = (Single)val;
-						if (tmpValueFloat < (Single)tmpRes.Minval || tmpValueFloat > (Single)tmpRes.Maxval)
+						if (tmpValueFloat < tmpRes.Minval || tmpValueFloat > tmpRes.Maxval)
 						{
-							if (tmpValueFloat < (Single)tmpRes.Minval)
-								val = (Single)tmpRes.Minval;
+							if (tmpValueFloat < tmpRes.Minval)
+								val = tmpRes.Minval;
 							else
-								val = (Single)tmpRes.Maxval;
+								val = tmpRes.Maxval;
 							rv = false;
 						}
 						else
@@ -812,7 +812,7 @@ namespace M800_Configuration_Tool
 
 		/// <summary>
 		/// Buffer slot of the board an id belongs to: main board ids live in slot 0, flow and
-		/// output board ids in slot 2 (CalculatSlave2BufferPageChecksum), and the turbidity,
+		/// output board ids in slot 2 (CalculateSlave2BufferPageChecksum), and the turbidity,
 		/// differential pressure and fieldbus boards sit in slot 3 in every model.
 		/// </summary>
 		private static int NVMem_FS_GetBoardIdx(object fsId)
@@ -970,7 +970,7 @@ namespace M800_Configuration_Tool
 		/// <summary>
 		/// Recalculates the CRC of a 256-byte main board page: bytes 0 to 253, stored at 254.
 		/// </summary>
-		public void CalculatMainBoardPageChecksum(int page)
+		public void CalculateMainBoardPageChecksum(int page)
 		{
 			CRC_SetCRC16_CCITT(ref m_UpdateBuffer.EEPROMBuf[(int)SLOTTYPE.BOARD_MB], page * CONF_PAGE_SIZE_256, CONF_PAGE_SIZE_256 - 2, 0xffff);
 		}
@@ -979,7 +979,7 @@ namespace M800_Configuration_Tool
 		/// Recalculates the CRC of a 32-byte page of the board in slot 2 (the flow and output
 		/// board): bytes 0 to 29, stored at 30.
 		/// </summary>
-		public void CalculatSlave2BufferPageChecksum(int page)
+		public void CalculateSlave2BufferPageChecksum(int page)
 		{
 			CRC_SetCRC16_CCITT(ref m_UpdateBuffer.EEPROMBuf[(int)SLOTTYPE.SLAVE2_BOARD], page * CONF_PAGE_SIZE_32, CONF_PAGE_SIZE_32 - 2, 0xffff);
 		}

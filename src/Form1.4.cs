@@ -988,7 +988,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bMeasurementStatus));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bMeasurementFP));
             SaveTimeRegionOnPage_2_InBuffer();
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(2);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(2);
         }
         #endregion
 

@@ -38,7 +38,7 @@ namespace M800_Configuration_Tool
 
             // The checksum is recalculated after every write to page 4 in this method, so it
             // covers the sensor type byte as well as the measurement fields.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(4);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(4);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace M800_Configuration_Tool
 
             // Recalculated last so the checksum covers every field written above; calling it
             // earlier would leave the stored checksum out of step with the page.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(5);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(5);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fDOUpolCal));
 
             // Must stay after the last DO field so the checksum matches the final page contents.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(6);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(6);
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bCO2PressureUnit));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bDPAIHold));
 
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(7);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(7);
         }      
   
         /// <summary>
@@ -134,7 +134,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCO2Salinity));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCO2HCO3));
 
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(8);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(8);
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fTDSFactor));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bFlowTDSChannel));
 
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(9);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(9);
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bAoutRelay));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bAoutAlarmValue));
 
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(10);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(10);
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bSPOverRange));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fSPRelayHys));
 
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(11);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(11);
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bTemperatureSource));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bTemperatureFixedValue));
 
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(12);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(12);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace M800_Configuration_Tool
 
             // Calculated once after both the m_modelOP write and the field writes, so it covers
             // the whole page.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(13);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(13);
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCO2HSipTemp));
 
             // Must follow every write above so the checksum covers the full PID page.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(14);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(14);
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.ipHSIPDurationTime));
 
             // Recalculated last so the checksum includes the duration fields written just above.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(15);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(15);
         }
     }
 }

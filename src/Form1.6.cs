@@ -21,7 +21,7 @@ namespace M800_Configuration_Tool
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.iDOSIPDurationTime));
             // Each Save...InBuffer method follows the same rule: write every field first, then
             // recalculate that page's checksum, so the checksum matches the final bytes.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(16);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(16);
         }
 
         public void SaveCondISMSetupOnPage_17_18_InBuffer()
@@ -38,8 +38,8 @@ namespace M800_Configuration_Tool
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCondSipTemp));
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.iCondCalInterval));
             // The conductivity setup spans pages 17 and 18, so both page checksums are refreshed.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(17);
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(18);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(17);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(18);
         }
 
         public void SaveAlarmSetupOnPage_19_InBuffer()
@@ -52,14 +52,14 @@ namespace M800_Configuration_Tool
 			m_modelOP.GetAlarmChecked(m_UpdatePrinter.bISMChannelAlarmEvents);	
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bISMChannelAlarmEvents));
 			// The checksum is calculated after all four alarm fields are in the buffer.
-			m_UpdateEeprom.CalculatMainBoardPageChecksum(19);
+			m_UpdateEeprom.CalculateMainBoardPageChecksum(19);
         }
 
         public void SaveConcentrationSetupOnPage_20_InBuffer()
         {
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bHoldRelativeRelay));
 			
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(20);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(20);
         }
 
         public void SaveUserFavouriteMenuParameterOnPage_21_InBuffer()
@@ -117,7 +117,7 @@ namespace M800_Configuration_Tool
             // The rest of the page keeps its contents.
             m_UpdateEeprom.CopyArrayToParameterBuffer(0, tempPageBuf, 21 * 256, 40);
             // The checksum must follow the copy, or it would describe the old page contents.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(21);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(21);
         }
 
         private void saveUserToBuffer(int index, TextBox ctrID, TextBox ctrlPWD)
@@ -203,7 +203,7 @@ namespace M800_Configuration_Tool
                 // 0 it lands at 5632 + 18 + 22 = 5672.
                 m_UpdateEeprom.CopyArrayToParameterBuffer(0, modeSelctArr, 5632 + 18 + (i + 1) * 22, 4);
             }
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(22);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(22);
 
         }
 
@@ -228,7 +228,7 @@ namespace M800_Configuration_Tool
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bOptCalMode));
 
 			// The checksum covers all seventeen optical DO fields written above.
-			m_UpdateEeprom.CalculatMainBoardPageChecksum(23);		
+			m_UpdateEeprom.CalculateMainBoardPageChecksum(23);		
         }
 
         public void SaveO3ISMSetupOnPage_24_InBuffer()
@@ -243,7 +243,7 @@ namespace M800_Configuration_Tool
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fO3UpoMeasure));
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fO3UpoCal));
             // The checksum is recalculated after the nine ozone fields are written.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(24);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(24);
         }
 
         public void SaveTOCSetupOnPage_26_InBuffer()
@@ -260,20 +260,20 @@ namespace M800_Configuration_Tool
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bTocSuspendDelta));
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bTocSuspendMin));
 			// The checksum is recalculated after the eleven TOC fields are written.
-			m_UpdateEeprom.CalculatMainBoardPageChecksum(26);
+			m_UpdateEeprom.CalculateMainBoardPageChecksum(26);
         }
 		public void SaveTOCSetupOnPage_27_InBuffer()
         {
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bTocTempCompLinear25));
 			
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(27);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(27);
         }
         public void SaveDisplayNameOnPage_30_InBuffer()
         {
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.sDisplayName));
 
             // The display name is written before page 30's checksum is recalculated.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(30);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(30);
         }
 		
 
@@ -298,7 +298,7 @@ namespace M800_Configuration_Tool
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fISMFlowType2F6));
 
             // The checksum is recalculated after every flow field above is written.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(31);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(31);
         }
 
         public void SaveFlowType2SetupOnPage_32_InBuffer()
@@ -306,7 +306,7 @@ namespace M800_Configuration_Tool
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fISMFlowType2F5));
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fISMFlowType2F6));
 			
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(32);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(32);
         }
 
         public void SaveTOCSetupOnPage_33_InBuffer()
@@ -326,7 +326,7 @@ namespace M800_Configuration_Tool
 				CUpdateEeprom.SaveDataInBuffer(Helper.GetVarName(() => m_UpdatePrinter.s5_TocDatalogFilename),5);
 				CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bTocDatalogChM));
 				
-                m_UpdateEeprom.CalculatMainBoardPageChecksum(33);
+                m_UpdateEeprom.CalculateMainBoardPageChecksum(33);
             }
         }
 
@@ -344,14 +344,14 @@ namespace M800_Configuration_Tool
 
             // The unit description, point counts and grid table A for curve 0 are written before
             // page 34's checksum is recalculated.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(34);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(34);
         }
         public void SaveConcentrationSetupOnPage_35_InBuffer()
         {
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fConcCurveTableGridValueB0));
 
             // Grid table B for curve 0 is checksummed as page 35.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(35);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(35);
         }
 
         public void SaveConcentrationSetupOnPage_36_InBuffer()
@@ -367,12 +367,12 @@ namespace M800_Configuration_Tool
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fConcCurveTableGridValueA1));
 			
             // Curve 1 uses the same layout as curve 0, on page 36.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(36);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(36);
         }
         public void SaveConcentrationSetupOnPage_37_InBuffer()
         {
 			CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fConcCurveTableGridValueB1));
-			m_UpdateEeprom.CalculatMainBoardPageChecksum(37);
+			m_UpdateEeprom.CalculateMainBoardPageChecksum(37);
         }
 
         public void SaveConcentrationSetupOnPage_38_InBuffer()
@@ -389,7 +389,7 @@ namespace M800_Configuration_Tool
 
             
             // Curve 2 uses the same layout as curve 0, on page 38.
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(38);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(38);
         }
 
 

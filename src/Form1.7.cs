@@ -26,7 +26,7 @@ namespace M800_Configuration_Tool
             // calculated. A field saved after the checksum call would leave the page checksum
             // stale.
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fConcCurveTableGridValueB2));
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(39);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(39);
             return;
         }
 
@@ -40,7 +40,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bTempPointNumber3));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.bConcPointNumber3));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fConcCurveTableGridValueA3));
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(75);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(75);
             return;
         }
 
@@ -51,7 +51,7 @@ namespace M800_Configuration_Tool
         public void SaveConcentrationSetupOnPage_76_InBuffer()
         {
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fConcCurveTableGridValueB3));
-            m_UpdateEeprom.CalculatMainBoardPageChecksum(76);
+            m_UpdateEeprom.CalculateMainBoardPageChecksum(76);
             return;
         }
 
@@ -73,7 +73,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh1FlowType2Slope));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh1FlowType1Point1));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh1FlowType1Point2));
-            m_UpdateEeprom.CalculatSlave2BufferPageChecksum(13);
+            m_UpdateEeprom.CalculateSlave2BufferPageChecksum(13);
 
             #endregion
 
@@ -86,7 +86,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh1Type2K5));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh1Type2K6));
 
-            m_UpdateEeprom.CalculatSlave2BufferPageChecksum(14);
+            m_UpdateEeprom.CalculateSlave2BufferPageChecksum(14);
 
             #endregion
 
@@ -99,7 +99,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh1Type2F5));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh1Type2F6));
 
-            m_UpdateEeprom.CalculatSlave2BufferPageChecksum(15);
+            m_UpdateEeprom.CalculateSlave2BufferPageChecksum(15);
 
             #endregion
 
@@ -111,7 +111,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh2FlowType1Point1));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh2FlowType1Point2));
 
-            m_UpdateEeprom.CalculatSlave2BufferPageChecksum(16);
+            m_UpdateEeprom.CalculateSlave2BufferPageChecksum(16);
 
             #endregion
 
@@ -124,7 +124,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh2Type2K5));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh2Type2K6));
 
-            m_UpdateEeprom.CalculatSlave2BufferPageChecksum(17);
+            m_UpdateEeprom.CalculateSlave2BufferPageChecksum(17);
 
             #endregion
 
@@ -137,7 +137,7 @@ namespace M800_Configuration_Tool
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh2Type2F5));
             CUpdateEeprom.SaveDataToBuffer(Helper.GetVarName(() => m_UpdatePrinter.fCh2Type2F6));
 
-            m_UpdateEeprom.CalculatSlave2BufferPageChecksum(18);
+            m_UpdateEeprom.CalculateSlave2BufferPageChecksum(18);
 
             #endregion
         }
