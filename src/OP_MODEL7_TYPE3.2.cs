@@ -333,8 +333,8 @@ namespace M800_Configuration_Tool
 
             // The reset inputs are always disabled and cleared for this model. The flow mask only
             // sets how many rows are visited.
-            bool[] flowenbaled = EnableChannel_Flow;
-            for (int i = 0; i < flowenbaled.Length; i++)
+            bool[] flowEnabled = EnableChannel_Flow;
+            for (int i = 0; i < flowEnabled.Length; i++)
             {
                 string baseName = string.Format("ch{0}", i + 1);
 

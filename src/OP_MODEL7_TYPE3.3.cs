@@ -49,7 +49,7 @@ namespace M800_Configuration_Tool
 
                 #region 初始化AOUT UI
                 // The channel list is fetched once and shared by all outputs.
-                object[] itemsAounChan = GetAoutChan();
+                object[] itemsAoutChan = GetAoutChan();
                 bool[] _enableAOUT = EnableAnalogOutput;
                 for (int i = 0; i < _enableAOUT.Length; i++)
                 {
@@ -58,7 +58,7 @@ namespace M800_Configuration_Tool
                     // 靜默初使化 a?sig
                     object old = Helper.DisableControlEvents(_comboBoxSig);
                     _comboBoxSig.Items.Clear();
-                    _comboBoxSig.Items.AddRange(itemsAounChan);
+                    _comboBoxSig.Items.AddRange(itemsAoutChan);
                     Helper.EnableControlEvents(_comboBoxSig, old);
 
                     // 啟用後才能選擇該測項
@@ -171,10 +171,7 @@ namespace M800_Configuration_Tool
                 for (int i = 0; i < _enableAOUT.Length; i++)
                 {
                     #region Alarm上拉選單
-                    string _controlName = string.Format("a{0}range", i + 1);
-                    ComboBox _result = Helper.GetControl<FormAnalogOutput>(m_form_analogoutput, _controlName) as ComboBox;
-
-                    _controlName = string.Format("a{0}alarm", i + 1);
+                    string _controlName = string.Format("a{0}alarm", i + 1);
                     ComboBox _combo = Helper.GetControl<FormAnalogOutput>(m_form_analogoutput, _controlName) as ComboBox;
                     // 啟用該類比孔後才能開啟下拉選單
                     _combo.Enabled = _enableAOUT[i];
@@ -304,18 +301,18 @@ namespace M800_Configuration_Tool
                 // 最大最小值單位換算
                 switch (m_form_analogoutput.a1type.SelectedIndex)
                 {
-                    case 0: // Mid-Range
+                    case (int)aout_type.enMidrange: // Mid-Range
                         // The last argument is passed as 2 for the linear types and as 1 for
                         // Logarithmic.
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT1], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT1], form1.bAout1MeasureMode, m_form_analogoutput.a1_unit, m_form_analogoutput.a1min, m_form_analogoutput.a1max, 2);
                         break;
-                    case 1: // Mid-Range-R
+                    case (int)aout_type.enMidrangeR: // Mid-Range-R
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT1], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT1], form1.bAout1MeasureMode, m_form_analogoutput.a1_unit, m_form_analogoutput.a1min, m_form_analogoutput.a1max, 2);
                         // The second call for Mid-Range-R rewrites the mid box. It passes the max
                         // box again as the partner field.
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMid[(int)a_out.AOUT1], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT1], form1.bAout1MeasureMode, m_form_analogoutput.a1_unit, m_form_analogoutput.a1mid, m_form_analogoutput.a1max, 2);
                         break;
-                    case 2: // Retransmit
+                    case (int)aout_type.enRetransmit: // Retransmit
                         // Retransmit pairs both min and max with the second max field, converting
                         // each against fAoutMax1.
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT1], form1.m_UpdatePrinter.fAoutMax1[(int)a_out.AOUT1], form1.bAout1MeasureMode, m_form_analogoutput.a1_unit, m_form_analogoutput.a1min, m_form_analogoutput.a1max1, 2);
@@ -324,7 +321,7 @@ namespace M800_Configuration_Tool
                         // region refilled a1Relay, so the items are present to select from.
                         Relays.SetSelectedRelay(m_form_analogoutput.a1Relay, form1.m_UpdatePrinter.bAoutRelay[(int)a_out.AOUT1]);
                         break;
-                    case 3: // Logarithmic
+                    case (int)aout_type.enLogarithmic: // Logarithmic
                         // Logarithmic passes the max value and the max box as both members of the
                         // pair.
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT1], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT1], form1.bAout1MeasureMode, m_form_analogoutput.a1_unit, m_form_analogoutput.a1max, m_form_analogoutput.a1max, 1);
@@ -336,19 +333,19 @@ namespace M800_Configuration_Tool
 
                 switch (m_form_analogoutput.a2type.SelectedIndex)
                 {
-                    case 0: // Mid-Range
+                    case (int)aout_type.enMidrange: // Mid-Range
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT2], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT2], form1.bAout2MeasureMode, m_form_analogoutput.a2_unit, m_form_analogoutput.a2min, m_form_analogoutput.a2max, 2);
                         break;
-                    case 1: // Mid-Range-R
+                    case (int)aout_type.enMidrangeR: // Mid-Range-R
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT2], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT2], form1.bAout2MeasureMode, m_form_analogoutput.a2_unit, m_form_analogoutput.a2min, m_form_analogoutput.a2max, 2);
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMid[(int)a_out.AOUT2], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT2], form1.bAout2MeasureMode, m_form_analogoutput.a2_unit, m_form_analogoutput.a2mid, m_form_analogoutput.a2max, 2);
                         break;
-                    case 2: // Retransmit
+                    case (int)aout_type.enRetransmit: // Retransmit
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT2], form1.m_UpdatePrinter.fAoutMax1[(int)a_out.AOUT2], form1.bAout2MeasureMode, m_form_analogoutput.a2_unit, m_form_analogoutput.a2min, m_form_analogoutput.a2max1, 2);
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT2], form1.m_UpdatePrinter.fAoutMax1[(int)a_out.AOUT2], form1.bAout2MeasureMode, m_form_analogoutput.a2_unit, m_form_analogoutput.a2max, m_form_analogoutput.a2max1, 2);
                         Relays.SetSelectedRelay(m_form_analogoutput.a2Relay, form1.m_UpdatePrinter.bAoutRelay[(int)a_out.AOUT2]);
                         break;
-                    case 3: // Logarithmic
+                    case (int)aout_type.enLogarithmic: // Logarithmic
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT2], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT2], form1.bAout2MeasureMode, m_form_analogoutput.a2_unit, m_form_analogoutput.a2max, m_form_analogoutput.a2max, 1);
                         m_form_analogoutput.a2decade.SelectedIndex = form1.m_UpdatePrinter.bAoutDecade[(int)a_out.AOUT2];
                         break;
@@ -356,19 +353,19 @@ namespace M800_Configuration_Tool
 
                 switch (m_form_analogoutput.a3type.SelectedIndex)
                 {
-                    case 0: // Mid-Range
+                    case (int)aout_type.enMidrange: // Mid-Range
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT3], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT3], form1.bAout3MeasureMode, m_form_analogoutput.a3_unit, m_form_analogoutput.a3min, m_form_analogoutput.a3max, 2);
                         break;
-                    case 1: // Mid-Range-R
+                    case (int)aout_type.enMidrangeR: // Mid-Range-R
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT3], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT3], form1.bAout3MeasureMode, m_form_analogoutput.a3_unit, m_form_analogoutput.a3min, m_form_analogoutput.a3max, 2);
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMid[(int)a_out.AOUT3], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT3], form1.bAout3MeasureMode, m_form_analogoutput.a3_unit, m_form_analogoutput.a3mid, m_form_analogoutput.a3max, 2);
                         break;
-                    case 2: // Retransmit
+                    case (int)aout_type.enRetransmit: // Retransmit
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT3], form1.m_UpdatePrinter.fAoutMax1[(int)a_out.AOUT3], form1.bAout3MeasureMode, m_form_analogoutput.a3_unit, m_form_analogoutput.a3min, m_form_analogoutput.a3max1, 2);
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT3], form1.m_UpdatePrinter.fAoutMax1[(int)a_out.AOUT3], form1.bAout3MeasureMode, m_form_analogoutput.a3_unit, m_form_analogoutput.a3max, m_form_analogoutput.a3max1, 2);
                         Relays.SetSelectedRelay(m_form_analogoutput.a3Relay, form1.m_UpdatePrinter.bAoutRelay[(int)a_out.AOUT3]);
                         break;
-                    case 3: // Logarithmic
+                    case (int)aout_type.enLogarithmic: // Logarithmic
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT3], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT3], form1.bAout3MeasureMode, m_form_analogoutput.a3_unit, m_form_analogoutput.a3max, m_form_analogoutput.a3max, 1);
                         m_form_analogoutput.a3decade.SelectedIndex = form1.m_UpdatePrinter.bAoutDecade[(int)a_out.AOUT3];
                         break;
@@ -376,19 +373,19 @@ namespace M800_Configuration_Tool
 
                 switch (m_form_analogoutput.a4type.SelectedIndex)
                 {
-                    case 0: // Mid-Range
+                    case (int)aout_type.enMidrange: // Mid-Range
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT4], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT4], form1.bAout4MeasureMode, m_form_analogoutput.a4_unit, m_form_analogoutput.a4min, m_form_analogoutput.a4max, 2);
                         break;
-                    case 1: // Mid-Range-R
+                    case (int)aout_type.enMidrangeR: // Mid-Range-R
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT4], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT4], form1.bAout4MeasureMode, m_form_analogoutput.a4_unit, m_form_analogoutput.a4min, m_form_analogoutput.a4max, 2);
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMid[(int)a_out.AOUT4], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT4], form1.bAout4MeasureMode, m_form_analogoutput.a4_unit, m_form_analogoutput.a4mid, m_form_analogoutput.a4max, 2);
                         break;
-                    case 2: // Retransmit
+                    case (int)aout_type.enRetransmit: // Retransmit
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMin[(int)a_out.AOUT4], form1.m_UpdatePrinter.fAoutMax1[(int)a_out.AOUT4], form1.bAout4MeasureMode, m_form_analogoutput.a4_unit, m_form_analogoutput.a4min, m_form_analogoutput.a4max1, 2);
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT4], form1.m_UpdatePrinter.fAoutMax1[(int)a_out.AOUT4], form1.bAout4MeasureMode, m_form_analogoutput.a4_unit, m_form_analogoutput.a4max, m_form_analogoutput.a4max1, 2);
                         Relays.SetSelectedRelay(m_form_analogoutput.a4Relay, form1.m_UpdatePrinter.bAoutRelay[(int)a_out.AOUT4]);
                         break;
-                    case 3: // Logarithmic
+                    case (int)aout_type.enLogarithmic: // Logarithmic
                         form1.UpdateValueTextBoxWithUnit(form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT4], form1.m_UpdatePrinter.fAoutMax[(int)a_out.AOUT4], form1.bAout4MeasureMode, m_form_analogoutput.a4_unit, m_form_analogoutput.a4max, m_form_analogoutput.a4max, 1);
                         m_form_analogoutput.a4decade.SelectedIndex = form1.m_UpdatePrinter.bAoutDecade[(int)a_out.AOUT4];
                         break;

@@ -34,97 +34,97 @@ namespace M800_Configuration_Tool
             int midx = 0;
             bool bS = (midx < MAX_UI_CHANNELNUM);
             string sName = String.Format("ch{0}HoldRelay", midx + 1);
-            ComboBox cb6 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName);
-            cb6.Items.Clear();
-            cb6.Items.AddRange(GetAllRelay());
-            cb6.Enabled = bS;
+            ComboBox cbCh1HoldRelay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName);
+            cbCh1HoldRelay.Items.Clear();
+            cbCh1HoldRelay.Items.AddRange(GetAllRelay());
+            cbCh1HoldRelay.Enabled = bS;
             if (bS)
             {
                 // Channel 1 reads its hold relay at the active sensor type's index, not at midx
                 // like channels 2 to 6. The chosen relay is recorded in Relays.iSM1UsedHoldRelay
                 // through the ref argument.
-                Helper.QuietInitRelay(cb6, form1.m_UpdatePrinter.bHoldRelativeRelay[(int)form1.OneChannelMeterActiveSensorType], ref Relays.iSM1UsedHoldRelay);
+                Helper.QuietInitRelay(cbCh1HoldRelay, form1.m_UpdatePrinter.bHoldRelativeRelay[(int)form1.OneChannelMeterActiveSensorType], ref Relays.iSM1UsedHoldRelay);
             }
             else
             {
-                Helper.QuietClearControl(cb6);
+                Helper.QuietClearControl(cbCh1HoldRelay);
             }
             midx = 1;
             bool bS2 = (midx < MAX_UI_CHANNELNUM);
             string sName2 = String.Format("ch{0}HoldRelay", midx + 1);
-            ComboBox cb24 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName2);
-            cb24.Items.Clear();
-            cb24.Items.AddRange(GetAllRelay());
-            cb24.Enabled = bS2;
+            ComboBox cbCh2HoldRelay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName2);
+            cbCh2HoldRelay.Items.Clear();
+            cbCh2HoldRelay.Items.AddRange(GetAllRelay());
+            cbCh2HoldRelay.Enabled = bS2;
             if (bS2)
             {
                 // Each channel records its relay in its own Relays.iSMnUsedHoldRelay field, so
                 // these fields must stay matched to their channel.
-                Helper.QuietInitRelay(cb24, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM2UsedHoldRelay);
+                Helper.QuietInitRelay(cbCh2HoldRelay, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM2UsedHoldRelay);
             }
             else
             {
-                Helper.QuietClearControl(cb24);
+                Helper.QuietClearControl(cbCh2HoldRelay);
             }
             midx = 2;
             bool bS3 = (midx < MAX_UI_CHANNELNUM);
             string sName3 = String.Format("ch{0}HoldRelay", midx + 1);
-            ComboBox cb42 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName3);
-            cb42.Items.Clear();
-            cb42.Items.AddRange(GetAllRelay());
-            cb42.Enabled = bS3;
+            ComboBox cbCh3HoldRelay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName3);
+            cbCh3HoldRelay.Items.Clear();
+            cbCh3HoldRelay.Items.AddRange(GetAllRelay());
+            cbCh3HoldRelay.Enabled = bS3;
             if (bS3)
             {
-                Helper.QuietInitRelay(cb42, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM3UsedHoldRelay);
+                Helper.QuietInitRelay(cbCh3HoldRelay, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM3UsedHoldRelay);
             }
             else
             {
-                Helper.QuietClearControl(cb42);
+                Helper.QuietClearControl(cbCh3HoldRelay);
             }
             midx = 3;
             bool bS4 = (midx < MAX_UI_CHANNELNUM);
             string sName4 = String.Format("ch{0}HoldRelay", midx + 1);
-            ComboBox cb43 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName4);
-            cb43.Items.Clear();
-            cb43.Items.AddRange(GetAllRelay());
-            cb43.Enabled = bS4;
+            ComboBox cbCh4HoldRelay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName4);
+            cbCh4HoldRelay.Items.Clear();
+            cbCh4HoldRelay.Items.AddRange(GetAllRelay());
+            cbCh4HoldRelay.Enabled = bS4;
             if (bS4)
             {
-                Helper.QuietInitRelay(cb43, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM4UsedHoldRelay);
+                Helper.QuietInitRelay(cbCh4HoldRelay, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM4UsedHoldRelay);
             }
             else
             {
-                Helper.QuietClearControl(cb43);
+                Helper.QuietClearControl(cbCh4HoldRelay);
             }
             midx = 4;
             bool bS5 = (midx < MAX_UI_CHANNELNUM);
             string sName5 = String.Format("ch{0}HoldRelay", midx + 1);
-            ComboBox cb44 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName5);
-            cb44.Items.Clear();
-            cb44.Items.AddRange(GetAllRelay());
-            cb44.Enabled = bS5;
+            ComboBox cbCh5HoldRelay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName5);
+            cbCh5HoldRelay.Items.Clear();
+            cbCh5HoldRelay.Items.AddRange(GetAllRelay());
+            cbCh5HoldRelay.Enabled = bS5;
             if (bS5)
             {
-                Helper.QuietInitRelay(cb44, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM5UsedHoldRelay);
+                Helper.QuietInitRelay(cbCh5HoldRelay, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM5UsedHoldRelay);
             }
             else
             {
-                Helper.QuietClearControl(cb44);
+                Helper.QuietClearControl(cbCh5HoldRelay);
             }
             midx = 5;
             bool bS6 = (midx < MAX_UI_CHANNELNUM);
             string sName6 = String.Format("ch{0}HoldRelay", midx + 1);
-            ComboBox cb45 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName6);
-            cb45.Items.Clear();
-            cb45.Items.AddRange(GetAllRelay());
-            cb45.Enabled = bS6;
+            ComboBox cbCh6HoldRelay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sName6);
+            cbCh6HoldRelay.Items.Clear();
+            cbCh6HoldRelay.Items.AddRange(GetAllRelay());
+            cbCh6HoldRelay.Enabled = bS6;
             if (bS6)
             {
-                Helper.QuietInitRelay(cb45, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM6UsedHoldRelay);
+                Helper.QuietInitRelay(cbCh6HoldRelay, form1.m_UpdatePrinter.bHoldRelativeRelay[midx], ref Relays.iSM6UsedHoldRelay);
             }
             else
             {
-                Helper.QuietClearControl(cb45);
+                Helper.QuietClearControl(cbCh6HoldRelay);
             }
 
             //Measure 255 means disable
@@ -134,10 +134,10 @@ namespace M800_Configuration_Tool
                 // setpoints and relay boxes after the failing point are then left as an earlier
                 // fill set them.
                 object[] mtAoutChanOption = form1.GetAoutChanOption(MAX_UI_CHANNELNUM);
-                bool[] bEnableSetPointDirector = EnableSetPoint;
+                bool[] bEnableSetPoint = EnableSetPoint;
                 // The number of setpoints comes from EnableSetPoint. The bSPMeasure, bSPType and
                 // value arrays are read at the same index, so they must be at least this long.
-                for (int i = 0; i < bEnableSetPointDirector.Length; i++)
+                for (int i = 0; i < bEnableSetPoint.Length; i++)
                 {
                     string tmp;
 
@@ -146,7 +146,7 @@ namespace M800_Configuration_Tool
                     ComboBox cbsp1sig = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
                     cbsp1sig.Items.Clear();
                     cbsp1sig.Items.AddRange(mtAoutChanOption);
-                    cbsp1sig.Enabled = bEnableSetPointDirector[i];
+                    cbsp1sig.Enabled = bEnableSetPoint[i];
                     if (cbsp1sig.Enabled)
                     {
                         byte byte_temp = form1.m_UpdatePrinter.bSPMeasure[i];
@@ -169,32 +169,32 @@ namespace M800_Configuration_Tool
                     }
 
                     tmp = string.Format("sp{0}Meas", i + 1); //sp1Meas
-                    ComboBox cb5 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
-                    cb5.Enabled = bEnableSetPointDirector[i];
-                    if (cb5.Enabled)
+                    ComboBox cbSpMeas = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
+                    cbSpMeas.Enabled = bEnableSetPoint[i];
+                    if (cbSpMeas.Enabled)
                     {
                         byte byte_temp = form1.m_UpdatePrinter.bSPMeasure[i];
                         if (byte_temp != 255)
                         { 
                             // The stored measure is folded onto six measurement slots with % 6.
                             // For example, 8 % 6 gives slot 2.
-                            Units.AddRangeForMeasureCombox(1, cb5, byte_temp % 6);
+                            Units.AddRangeForMeasureCombox(1, cbSpMeas, byte_temp % 6);
                         }
                         else
                         {
-                            Helper.QuietClearControl(cb5);
+                            Helper.QuietClearControl(cbSpMeas);
                         }
                     }
                     else
                     {
-                        Helper.QuietClearControl(cb5);
+                        Helper.QuietClearControl(cbSpMeas);
                     }
 
                     tmp = string.Format("sp{0}tp", i + 1); //sp1tp
-                    ComboBox cbsp2tp = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
-                    cbsp2tp.Items.Clear();
-                    cbsp2tp.Enabled = bEnableSetPointDirector[i];
-                    if (cbsp2tp.Enabled)
+                    ComboBox cbSpType = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
+                    cbSpType.Items.Clear();
+                    cbSpType.Enabled = bEnableSetPoint[i];
+                    if (cbSpType.Enabled)
                     {
                         byte byte_temp = form1.m_UpdatePrinter.bSPMeasure[i];
                         if (byte_temp != 255)
@@ -204,21 +204,21 @@ namespace M800_Configuration_Tool
                             // follows that mode.
                             int iMeasureMode = (byte_temp % 6) + 1; //if we select ch1m6=pH, that means we select sp1sig=6, according to BuildAoutOptionFromPCUI function
                             object[] spu = SPTypes.GetOption(form1.GetMeterMeasurementModeFromPCUI(1, iMeasureMode));
-                            cbsp2tp.Items.AddRange(spu);
-                            Helper.QuietInitControl(cbsp2tp, form1.m_UpdatePrinter.bSPType[i]);
+                            cbSpType.Items.AddRange(spu);
+                            Helper.QuietInitControl(cbSpType, form1.m_UpdatePrinter.bSPType[i]);
                         }
                         else
                         {
                             // A setpoint with no measure still gets the normal type list, so the
                             // box has items even though nothing is selected.
-                            cbsp2tp.Items.AddRange(SPTypes.NormalSPType);
-                            Helper.QuietClearControl(cbsp2tp);
+                            cbSpType.Items.AddRange(SPTypes.NormalSPType);
+                            Helper.QuietClearControl(cbSpType);
                         }
                     }
                     else
                     {
-                        cbsp2tp.Items.AddRange(SPTypes.NormalSPType);
-                        Helper.QuietClearControl(cbsp2tp);
+                        cbSpType.Items.AddRange(SPTypes.NormalSPType);
+                        Helper.QuietClearControl(cbSpType);
                     }
 
                     bool bEnableSPV = false;
@@ -268,50 +268,50 @@ namespace M800_Configuration_Tool
                     };
 
                     tmp = string.Format("sp{0}v", i + 1);
-                    TextBox tb_4 = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
-                    tb_4.Enabled = bEnableSetPointDirector[i] && bEnableSPV;
-                    if (tb_4.Enabled)
+                    TextBox tbSpLow = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
+                    tbSpLow.Enabled = bEnableSetPoint[i] && bEnableSPV;
+                    if (tbSpLow.Enabled)
                     {
                         // This repeats the type check from the switch. If the two ever disagree,
                         // the box is turned off and cleared rather than filled with the wrong
                         // value.
                         if (form1.m_UpdatePrinter.bSPType[i] == 2)
                         {
-                            Helper.QuietInitControl(tb_4, form1.m_UpdatePrinter.fSPLowValue[i]);
+                            Helper.QuietInitControl(tbSpLow, form1.m_UpdatePrinter.fSPLowValue[i]);
                         }
                         else
                         {
-                            tb_4.Enabled = false;
-                            Helper.QuietClearControl(tb_4);
+                            tbSpLow.Enabled = false;
+                            Helper.QuietClearControl(tbSpLow);
                         }
                     }
                     else
                     {
-                        Helper.QuietClearControl(tb_4);
+                        Helper.QuietClearControl(tbSpLow);
                     }
                     tmp = string.Format("sp{0}v2", i + 1);
-                    TextBox tb_44 = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
-                    tb_44.Enabled = bEnableSetPointDirector[i] && bEnableSPV2;
-                    if (tb_44.Enabled)
+                    TextBox tbSpHigh = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
+                    tbSpHigh.Enabled = bEnableSetPoint[i] && bEnableSPV2;
+                    if (tbSpHigh.Enabled)
                     {
                         if (form1.m_UpdatePrinter.bSPType[i] == 1)
                         {
-                            Helper.QuietInitControl(tb_44, form1.m_UpdatePrinter.fSPHighValue[i]);
+                            Helper.QuietInitControl(tbSpHigh, form1.m_UpdatePrinter.fSPHighValue[i]);
                         }
                         else
                         {
-                            tb_44.Enabled = false;
-                            Helper.QuietClearControl(tb_44);
+                            tbSpHigh.Enabled = false;
+                            Helper.QuietClearControl(tbSpHigh);
                         }
                     }
                     else
                     {
-                        Helper.QuietClearControl(tb_44);
+                        Helper.QuietClearControl(tbSpHigh);
                     }
 
                     tmp = string.Format("sp{0}BOutsideLow", i + 1); //sp1BOutsideLow
                     TextBox tb_BOutsideLow = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
-                    tb_BOutsideLow .Enabled = bEnableSetPointDirector[i] && bEnableBOutsideLow;
+                    tb_BOutsideLow .Enabled = bEnableSetPoint[i] && bEnableBOutsideLow;
                     if (tb_BOutsideLow.Enabled)
                     {
                         // Types 3 and 4 share one pair of band values, fSPBOLowValue and
@@ -332,7 +332,7 @@ namespace M800_Configuration_Tool
                     }
                     tmp = string.Format("sp{0}BOutsideHIgh", i + 1); //sp1BOutsideHIgh
                     TextBox tb_BOutsideHIgh = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
-                    tb_BOutsideHIgh.Enabled = bEnableSetPointDirector[i] && bEnableBOutsideHigh;
+                    tb_BOutsideHIgh.Enabled = bEnableSetPoint[i] && bEnableBOutsideHigh;
                     if (tb_BOutsideHIgh.Enabled)
                     {
                         if ((form1.m_UpdatePrinter.bSPType[i] == 3) || (form1.m_UpdatePrinter.bSPType[i] == 4))
@@ -352,7 +352,7 @@ namespace M800_Configuration_Tool
 
                     tmp = string.Format("sp{0}USP", i + 1); //sp1USP
                     TextBox tb_SPUSP = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
-                    tb_SPUSP.Enabled = bEnableSetPointDirector[i] && bEnableUSP;
+                    tb_SPUSP.Enabled = bEnableSetPoint[i] && bEnableUSP;
                     if (tb_SPUSP.Enabled)
                     {
                         if ((form1.m_UpdatePrinter.bSPType[i] == 5)
@@ -378,7 +378,7 @@ namespace M800_Configuration_Tool
 
                     tmp = string.Format("sp{0}error", i + 1); //sp1error
                     ComboBox cbsp1error = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
-                    cbsp1error.Enabled = bEnableSetPointDirector[i] && bEnableSPError;
+                    cbsp1error.Enabled = bEnableSetPoint[i] && bEnableSPError;
                     if (cbsp1error.Enabled)
                     {
                         // The over-range choice is used by every type except None.
@@ -397,7 +397,7 @@ namespace M800_Configuration_Tool
                     // The relay is enabled by the type, while the relay blocks after this loop
                     // enable it by bSPType > 0. For types above 8 the later block wins, because it
                     // runs last.
-                    cbsp1r.Enabled = bEnableSetPointDirector[i] && bEnableRelayType;
+                    cbsp1r.Enabled = bEnableSetPoint[i] && bEnableRelayType;
                     if (cbsp1r.Enabled)
                     {
                         Helper.QuietInitControl(cbsp1r, form1.m_UpdatePrinter.bSPRelay[i]);
@@ -409,7 +409,7 @@ namespace M800_Configuration_Tool
 
                     tmp = string.Format("sp{0}RelayH", i + 1); //sp1RelayH
                     TextBox tbsp1RelayH = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, tmp);
-                    tbsp1RelayH.Enabled = bEnableSetPointDirector[i] && bEnableRelayChan;
+                    tbsp1RelayH.Enabled = bEnableSetPoint[i] && bEnableRelayChan;
                     if (tbsp1RelayH.Enabled)
                     {
                         // Hysteresis stays visible but greyed out when the setpoint has no
@@ -447,146 +447,146 @@ namespace M800_Configuration_Tool
                 // These blocks rebuild each sp relay box a second time and set its final enabled
                 // state and selection. The chosen relay is recorded in Relays.spnUsedRelay, so
                 // they must run after the loop above.
-                ComboBox cb46 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
-                cb46.Items.Clear();
-                cb46.Items.AddRange(GetAllRelay());
+                ComboBox cbSp1Relay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
+                cbSp1Relay.Items.Clear();
+                cbSp1Relay.Items.AddRange(GetAllRelay());
                 // Any type other than 0 counts as in use, including values the switch above does
                 // not list.
                 bool b2 = (form1.m_UpdatePrinter.bSPType[0] > 0);
-                cb46.Enabled = bEnableSetPointDirector[0] && b2;
-                if (cb46.Enabled)
+                cbSp1Relay.Enabled = bEnableSetPoint[0] && b2;
+                if (cbSp1Relay.Enabled)
                 {
-                    //Even if do not update sp1r, cb46.text ==> "None" text
-                    Helper.QuietInitRelay(cb46, form1.m_UpdatePrinter.bSPRelay[0], ref Relays.sp1UsedRelay);
+                    //Even if do not update sp1r, cbSp1Relay.text ==> "None" text
+                    Helper.QuietInitRelay(cbSp1Relay, form1.m_UpdatePrinter.bSPRelay[0], ref Relays.sp1UsedRelay);
                 }
                 else
                 {
-                    Helper.QuietClearControl(cb46);
+                    Helper.QuietClearControl(cbSp1Relay);
                 }
 
                 //Relay Control
                 //SP2(sp2r)
                 int n = 1;
                 sRelay = string.Format("sp{0}r", 1 + n);
-                ComboBox cb48 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
-                cb48.Items.Clear();
-                cb48.Items.AddRange(GetAllRelay());
+                ComboBox cbSp2Relay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
+                cbSp2Relay.Items.Clear();
+                cbSp2Relay.Items.AddRange(GetAllRelay());
                 bool b3 = (form1.m_UpdatePrinter.bSPType[n] > 0);
-                cb48.Enabled = bEnableSetPointDirector[n] && b3;
-                if (cb48.Enabled)
+                cbSp2Relay.Enabled = bEnableSetPoint[n] && b3;
+                if (cbSp2Relay.Enabled)
                 {
-                    Helper.QuietInitRelay(cb48, form1.m_UpdatePrinter.bSPRelay[n], ref Relays.sp2UsedRelay);
+                    Helper.QuietInitRelay(cbSp2Relay, form1.m_UpdatePrinter.bSPRelay[n], ref Relays.sp2UsedRelay);
                 }
                 else
                 {
-                    Helper.QuietClearControl(cb48);
+                    Helper.QuietClearControl(cbSp2Relay);
                 }
 
                 //Relay Control
                 //SP3(sp3r)
                 int n2 = 2;
                 sRelay = string.Format("sp{0}r", 1 + n2);
-                ComboBox cb49 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
-                cb49.Items.Clear();
-                cb49.Items.AddRange(GetAllRelay());
+                ComboBox cbSp3Relay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
+                cbSp3Relay.Items.Clear();
+                cbSp3Relay.Items.AddRange(GetAllRelay());
                 bool b4 = (form1.m_UpdatePrinter.bSPType[n2] > 0);
-                cb49.Enabled = bEnableSetPointDirector[n2] && b4;
-                if (cb49.Enabled)
+                cbSp3Relay.Enabled = bEnableSetPoint[n2] && b4;
+                if (cbSp3Relay.Enabled)
                 {
-                    Helper.QuietInitRelay(cb49, form1.m_UpdatePrinter.bSPRelay[n2], ref Relays.sp3UsedRelay);
+                    Helper.QuietInitRelay(cbSp3Relay, form1.m_UpdatePrinter.bSPRelay[n2], ref Relays.sp3UsedRelay);
                 }
                 else
                 {
-                    Helper.QuietClearControl(cb49);
+                    Helper.QuietClearControl(cbSp3Relay);
                 }
                 //Relay Control
                 //SP4(sp4r)
                 int n3 = 3;
                 sRelay = string.Format("sp{0}r", 1 + n3);
-                ComboBox cb50 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
-                cb50.Items.Clear();
-                cb50.Items.AddRange(GetAllRelay());
+                ComboBox cbSp4Relay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
+                cbSp4Relay.Items.Clear();
+                cbSp4Relay.Items.AddRange(GetAllRelay());
                 bool b5 = (form1.m_UpdatePrinter.bSPType[n3] > 0);
-                cb50.Enabled = bEnableSetPointDirector[n3] && b5;
-                if (cb50.Enabled)
+                cbSp4Relay.Enabled = bEnableSetPoint[n3] && b5;
+                if (cbSp4Relay.Enabled)
                 {
-                    Helper.QuietInitRelay(cb50, form1.m_UpdatePrinter.bSPRelay[n3], ref Relays.sp4UsedRelay);
+                    Helper.QuietInitRelay(cbSp4Relay, form1.m_UpdatePrinter.bSPRelay[n3], ref Relays.sp4UsedRelay);
                 }
                 else
                 {
-                    Helper.QuietClearControl(cb50);
+                    Helper.QuietClearControl(cbSp4Relay);
                 }
 
                 //Relay Control
                 //SP5(sp5r)
                 int n4 = 4;
                 sRelay = string.Format("sp{0}r", 1 + n4);
-                ComboBox cb51 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
-                cb51.Items.Clear();
-                cb51.Items.AddRange(GetAllRelay());
+                ComboBox cbSp5Relay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
+                cbSp5Relay.Items.Clear();
+                cbSp5Relay.Items.AddRange(GetAllRelay());
                 bool b6 = (form1.m_UpdatePrinter.bSPType[n4] > 0);
-                cb51.Enabled = bEnableSetPointDirector[n4] && b6;
-                if (cb51.Enabled)
+                cbSp5Relay.Enabled = bEnableSetPoint[n4] && b6;
+                if (cbSp5Relay.Enabled)
                 {
-                    Helper.QuietInitRelay(cb51, form1.m_UpdatePrinter.bSPRelay[n4], ref Relays.sp5UsedRelay);
+                    Helper.QuietInitRelay(cbSp5Relay, form1.m_UpdatePrinter.bSPRelay[n4], ref Relays.sp5UsedRelay);
                 }
                 else
                 {
-                    Helper.QuietClearControl(cb51);
+                    Helper.QuietClearControl(cbSp5Relay);
                 }
 
                 //Relay Control
                 //SP6(sp6r)
                 int n5 = 5;
                 sRelay = string.Format("sp{0}r", 1 + n5);
-                ComboBox cb52 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
-                cb52.Items.Clear();
-                cb52.Items.AddRange(GetAllRelay());
+                ComboBox cbSp6Relay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
+                cbSp6Relay.Items.Clear();
+                cbSp6Relay.Items.AddRange(GetAllRelay());
                 bool b7 = (form1.m_UpdatePrinter.bSPType[n5] > 0);
-                cb52.Enabled = bEnableSetPointDirector[n5] && b7;
-                if (cb52.Enabled)
+                cbSp6Relay.Enabled = bEnableSetPoint[n5] && b7;
+                if (cbSp6Relay.Enabled)
                 {
-                    Helper.QuietInitRelay(cb52, form1.m_UpdatePrinter.bSPRelay[n5], ref Relays.sp6UsedRelay);
+                    Helper.QuietInitRelay(cbSp6Relay, form1.m_UpdatePrinter.bSPRelay[n5], ref Relays.sp6UsedRelay);
                 }
                 else
                 {
-                    Helper.QuietClearControl(cb52);
+                    Helper.QuietClearControl(cbSp6Relay);
                 }
 
                 //Relay Control
                 //SP7(sp7r)
                 int n6 = 6;
                 sRelay = string.Format("sp{0}r", 1 + n6);
-                ComboBox cb53 = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
-                cb53.Items.Clear();
-                cb53.Items.AddRange(GetAllRelay());
+                ComboBox cbSp7Relay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
+                cbSp7Relay.Items.Clear();
+                cbSp7Relay.Items.AddRange(GetAllRelay());
                 bool b8 = (form1.m_UpdatePrinter.bSPType[n6] > 0);
-                cb53.Enabled = bEnableSetPointDirector[n6] && b8;
-                if (cb53.Enabled)
+                cbSp7Relay.Enabled = bEnableSetPoint[n6] && b8;
+                if (cbSp7Relay.Enabled)
                 {
-                    Helper.QuietInitRelay(cb53, form1.m_UpdatePrinter.bSPRelay[n6], ref Relays.sp7UsedRelay);
+                    Helper.QuietInitRelay(cbSp7Relay, form1.m_UpdatePrinter.bSPRelay[n6], ref Relays.sp7UsedRelay);
                 }
                 else
                 {
-                    Helper.QuietClearControl(cb53);
+                    Helper.QuietClearControl(cbSp7Relay);
                 }
 
                 //Relay Control
                 //SP8(sp8r)
                 int n7 = 7;
                 sRelay = string.Format("sp{0}r", 1 + n7);
-                ComboBox cb48a = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
-                cb48a.Items.Clear();
-                cb48a.Items.AddRange(GetAllRelay());
+                ComboBox cbSp8Relay = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, sRelay);
+                cbSp8Relay.Items.Clear();
+                cbSp8Relay.Items.AddRange(GetAllRelay());
                 bool b9 = (form1.m_UpdatePrinter.bSPType[n7] > 0);
-                cb48a.Enabled = bEnableSetPointDirector[n7] && b9;
-                if (cb48a.Enabled)
+                cbSp8Relay.Enabled = bEnableSetPoint[n7] && b9;
+                if (cbSp8Relay.Enabled)
                 {
-                    Helper.QuietInitRelay(cb48a, form1.m_UpdatePrinter.bSPRelay[n7], ref Relays.sp8UsedRelay);
+                    Helper.QuietInitRelay(cbSp8Relay, form1.m_UpdatePrinter.bSPRelay[n7], ref Relays.sp8UsedRelay);
                 }
                 else
                 {
-                    Helper.QuietClearControl(cb48a);
+                    Helper.QuietClearControl(cbSp8Relay);
                 }
 
             }
