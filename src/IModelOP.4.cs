@@ -392,39 +392,39 @@ namespace M800_Configuration_Tool
                 for (int i = 0; i < EnableRelay.Length; i++)
                 {
                     string entryname = "r" + (i + 1).ToString() + "state";
-                    ComboBox e = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, entryname);
-                    e.Enabled = EnableRelay[i];
-                    if (e.Enabled)
+                    ComboBox stateCombo = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, entryname);
+                    stateCombo.Enabled = EnableRelay[i];
+                    if (stateCombo.Enabled)
                     {
-                        Helper.QuietInitControl(e, (int)form1.m_UpdatePrinter.bRelayState[i]);
+                        Helper.QuietInitControl(stateCombo, (int)form1.m_UpdatePrinter.bRelayState[i]);
                     }
                     else
                     {
-                        Helper.QuietClearControl(e);
+                        Helper.QuietClearControl(stateCombo);
                     }
 
                     entryname = "r" + (i + 1).ToString() + "hold";
-                    ComboBox f = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, entryname);
-                    f.Enabled = EnableRelay[i];
-                    if (f.Enabled)
+                    ComboBox holdCombo = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, entryname);
+                    holdCombo.Enabled = EnableRelay[i];
+                    if (holdCombo.Enabled)
                     {
-                        Helper.QuietInitControl(f, (int)form1.m_UpdatePrinter.bRelayHold[i]);
+                        Helper.QuietInitControl(holdCombo, (int)form1.m_UpdatePrinter.bRelayHold[i]);
                     }
                     else
                     {
-                        Helper.QuietClearControl(f);
+                        Helper.QuietClearControl(holdCombo);
                     }
 
                     entryname = "r" + (i + 1).ToString() + "delay";
-                    TextBox tex = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, entryname);
-                    tex.Enabled = EnableRelay[i];
-                    if (tex.Enabled)
+                    TextBox delayBox = (TextBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, entryname);
+                    delayBox.Enabled = EnableRelay[i];
+                    if (delayBox.Enabled)
                     {
-                        tex.Text = (form1.m_UpdatePrinter.iRelayDelay[i]).ToString();
+                        delayBox.Text = (form1.m_UpdatePrinter.iRelayDelay[i]).ToString();
                     }
                     else
                     {
-                        Helper.QuietClearControl(tex);
+                        Helper.QuietClearControl(delayBox);
                     }
                 }
             }

@@ -355,17 +355,17 @@ namespace M800_Configuration_Tool
                 }
                 // 管道直径单位
                 string FlowPipeIDUnit = control_ch + "FlowPipeIDUnit";
-                ComboBox anCombotamp1 = (ComboBox)Helper.GetControl(m_form_parameter, FlowPipeIDUnit);
-                anCombotamp1.Enabled = EnableChannel_Flow[i];
+                ComboBox pipeIdUnitCombo = (ComboBox)Helper.GetControl(m_form_parameter, FlowPipeIDUnit);
+                pipeIdUnitCombo.Enabled = EnableChannel_Flow[i];
                 if (EnableChannel_Flow[i])
                 {
                     // The unit combo is filled from the same unit byte used to scale the diameter,
                     // so the number and its unit stay consistent.
-                    Helper.QuietInitControl(anCombotamp1, form1.m_UpdatePrinter.bPipeIDUnit[i]);
+                    Helper.QuietInitControl(pipeIdUnitCombo, form1.m_UpdatePrinter.bPipeIDUnit[i]);
                 }
                 else
                 {
-                    Helper.QuietClearControl(anCombotamp1);
+                    Helper.QuietClearControl(pipeIdUnitCombo);
                 }
                 // 最小值
                 string CutoffFlow = control_ch + "CutoffFlow";
@@ -401,8 +401,8 @@ namespace M800_Configuration_Tool
                 }
                 // TDS通道
                 string TDSChannel = control_ch + "TDSChannel";
-                ComboBox anCombotamp1 = (ComboBox)Helper.GetControl(m_form_parameter, TDSChannel);
-                anCombotamp1.Enabled = EnableChannel_Flow[i];
+                ComboBox tdsChannelCombo = (ComboBox)Helper.GetControl(m_form_parameter, TDSChannel);
+                tdsChannelCombo.Enabled = EnableChannel_Flow[i];
                 if (EnableChannel_Flow[i])
                 {
                     // A stored value of 255 selects combo entry 0. Any other value n selects entry
@@ -410,11 +410,11 @@ namespace M800_Configuration_Tool
                     // shows as entry 1.
                     if (form1.m_UpdatePrinter.bFlowTDSChannel[i] == 255)
                     {
-                        Helper.QuietInitControl(anCombotamp1, 0);
+                        Helper.QuietInitControl(tdsChannelCombo, 0);
                     }
                     else
                     {
-                        Helper.QuietInitControl(anCombotamp1, form1.m_UpdatePrinter.bFlowTDSChannel[i] + 1);
+                        Helper.QuietInitControl(tdsChannelCombo, form1.m_UpdatePrinter.bFlowTDSChannel[i] + 1);
                     }
                 }
             }

@@ -23,17 +23,17 @@ namespace M800_Configuration_Tool
             for (int index = 0; index < hasInput.Length; index++)
             {
                 string strCombo = string.Format("DI{0}State", index + 1);
-                var NA = (ComboBox)(m_form_digitalinputs.GetControl(strCombo));
+                var stateCombo = (ComboBox)(m_form_digitalinputs.GetControl(strCombo));
                 // A model without this input keeps the combo disabled and empty rather than
                 // showing a stale state.
-                NA.Enabled = hasInput[index];
+                stateCombo.Enabled = hasInput[index];
                 if (hasInput[index])
                 {
-                    NA.QuietInitControl(form1.m_UpdatePrinter.bDigitalInputState[index]);
+                    stateCombo.QuietInitControl(form1.m_UpdatePrinter.bDigitalInputState[index]);
                 }
                 else
                 {
-                    NA.QuietClearControl();
+                    stateCombo.QuietClearControl();
                 }
             }
 
@@ -42,18 +42,18 @@ namespace M800_Configuration_Tool
             {
                 string strChnName = string.Format("ch{0}", index + 1);
                 string strComboT = strChnName + "DinHold";
-                var NA = (ComboBox)(m_form_digitalinputs.GetControl(strComboT));
+                var holdCombo = (ComboBox)(m_form_digitalinputs.GetControl(strComboT));
                 // Six hold combos always exist on the form. Only channels the model shows get a
                 // selection.
-                NA.Enabled = (index < MAX_UI_CHANNELNUM);
+                holdCombo.Enabled = (index < MAX_UI_CHANNELNUM);
 
-                if (NA.Enabled)
+                if (holdCombo.Enabled)
                 {
                     // Items are cleared before adding so repeated updates do not duplicate the DI
                     // options.
-                    NA.Items.Clear();
-                    NA.Items.AddRange(DinOP);
-                    NA.QuietInitControl(form1.m_UpdatePrinter.bChannelHoldDI[index]);
+                    holdCombo.Items.Clear();
+                    holdCombo.Items.AddRange(DinOP);
+                    holdCombo.QuietInitControl(form1.m_UpdatePrinter.bChannelHoldDI[index]);
                     // Writes the same byte into the Dins static named chNHoldDin, so the stored
                     // choice is available outside the form.
                     Helper.SetStaticVariable<Dins, byte>(string.Format("ch{0}HoldDin", index + 1),
@@ -61,7 +61,7 @@ namespace M800_Configuration_Tool
                 }
                 else
                 {
-                    NA.QuietClearControl();
+                    holdCombo.QuietClearControl();
                 }
             }
 
@@ -114,20 +114,20 @@ namespace M800_Configuration_Tool
             {
                 string strChnName = string.Format("ch{0}", index + 1);
                 string strCombo = strChnName + "LEDCtrlDin";
-                var NA = (ComboBox)(m_form_digitalinputs.GetControl(strCombo));
-                NA.Enabled = hasInput[index];
-                if (NA.Enabled)
+                var ledCombo = (ComboBox)(m_form_digitalinputs.GetControl(strCombo));
+                ledCombo.Enabled = hasInput[index];
+                if (ledCombo.Enabled)
                 {
-                    NA.Items.Clear();
-                    NA.Items.AddRange(DinOP);
-                    NA.QuietInitControl(form1.m_UpdatePrinter.bChannelLEDCtrlDI[index]);
+                    ledCombo.Items.Clear();
+                    ledCombo.Items.AddRange(DinOP);
+                    ledCombo.QuietInitControl(form1.m_UpdatePrinter.bChannelLEDCtrlDI[index]);
                     // Mirrors the LED control DI into the Dins static chNLEDDin.
                     Helper.SetStaticVariable<Dins, byte>(string.Format("ch{0}LEDDin", index + 1),
                                                               form1.m_UpdatePrinter.bChannelLEDCtrlDI[index]);
                 }
                 else
                 {
-                    NA.QuietClearControl();
+                    ledCombo.QuietClearControl();
                 }
             }
 
@@ -168,7 +168,7 @@ namespace M800_Configuration_Tool
 
                     // Index 0 of the channel combo is the "none" entry, so a zero-based channel is
                     // shifted by one. For example, ch 2 selects index 3.
-                    m_form_PIDcontroller.pid1Ch.SelectedIndex = (int)ch + 1;
+                    m_form_PIDcontroller.pid1Ch.SelectedIndex = ch + 1;
                     m_form_PIDcontroller.pid1Meas.Items.Clear();
                     // The measurement list depends on the chosen channel, so it is rebuilt before
                     // meas is selected. Selecting first would index into the previous channel's
@@ -176,7 +176,7 @@ namespace M800_Configuration_Tool
                     m_form_PIDcontroller.pid1Meas.Items.AddRange(m_form_channelsetup.GetSelectedUnits((uint)(ch + 1)));
                     // meas is 0..5 from the modulo and must fall within the units returned for
                     // that channel.
-                    m_form_PIDcontroller.pid1Meas.SelectedIndex = (int)meas;
+                    m_form_PIDcontroller.pid1Meas.SelectedIndex = meas;
                 }
 
                 //PID2
@@ -191,10 +191,10 @@ namespace M800_Configuration_Tool
                     var ch = form1.m_UpdatePrinter.bPIDOnMeasure[1] / 6;
                     var meas = form1.m_UpdatePrinter.bPIDOnMeasure[1] % 6;
 
-                    m_form_PIDcontroller.pid2Ch.SelectedIndex = (int)ch + 1;
+                    m_form_PIDcontroller.pid2Ch.SelectedIndex = ch + 1;
                     m_form_PIDcontroller.pid2Meas.Items.Clear();
                     m_form_PIDcontroller.pid2Meas.Items.AddRange(m_form_channelsetup.GetSelectedUnits((uint)(ch + 1)));
-                    m_form_PIDcontroller.pid2Meas.SelectedIndex = (int)meas;
+                    m_form_PIDcontroller.pid2Meas.SelectedIndex = meas;
                 }
 
                 // Mode stays available whether or not a source is set.
@@ -373,7 +373,7 @@ namespace M800_Configuration_Tool
             {
                 // The signal option list depends on how many channels the model shows. It is
                 // shared by all setpoint signal combos.
-                var strShow = (object[])form1.GetAoutChanOption(MAX_UI_CHANNELNUM);
+                var strShow = form1.GetAoutChanOption(MAX_UI_CHANNELNUM);
                 {
                     #region Setpoints, relay setup
 

@@ -165,7 +165,7 @@ namespace M800_Configuration_Tool
                         // The fixed alarm value box stays editable only when the stored alarm code
                         // is 0x3. It is filled with the stored value even when that code leaves it
                         // disabled.
-                        textBoxAlarmFixed.Enabled = (form1.m_UpdatePrinter.bAoutAlarm[i] == 0x3);
+                        textBoxAlarmFixed.Enabled = (form1.m_UpdatePrinter.bAoutAlarm[i] == (int)AoutAlarms.enFixedvalue);
                         Helper.QuietInitControl(textBoxAlarmFixed, form1.m_UpdatePrinter.bAoutAlarmValue[i]);
                     }
                     else
@@ -448,7 +448,7 @@ namespace M800_Configuration_Tool
                     {
                         // A fixed hold value can be entered only for the hold option whose value
                         // is 0x2. The stored value is shown with two decimals.
-                        textBox.Enabled = EnableAnalogOutput[i] && (item.Value == 0x2);
+                        textBox.Enabled = EnableAnalogOutput[i] && (item.Value == (int)AoutHolds.enFixedvalue);
                         if (textBox.Enabled)
                             textBox.Text = form1.m_UpdatePrinter.fAoutFixedValue[i].ToString("f2");
                         else 

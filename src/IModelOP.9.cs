@@ -19,7 +19,7 @@ namespace M800_Configuration_Tool
                 object tmp;
                 // Number of display pages to enable. For example, MAX_UI_CHANNELNUM = 4 gives 4 *
                 // 6 / 4 + 1 = 7 pages.
-                int range_to_enable = MAX_UI_CHANNELNUM * 6 / 4 + 1;
+                int range_to_enable = MAX_UI_MEASNUM / 4 + 1;
                 for (int i = 0; i < 9; i++)
                 {
                     str = "gBDisplayPage";
@@ -43,7 +43,7 @@ namespace M800_Configuration_Tool
                         // A line is usable only if it is within the first four of its group, its
                         // slot index is below the total measurement count, and its page group box
                         // was enabled above.
-                        combox.Enabled = (j < 4 && (i * 4 + j) < MAX_UI_CHANNELNUM * 6 && combox.Parent.Enabled);
+                        combox.Enabled = (j < 4 && (i * 4 + j) < MAX_UI_MEASNUM && combox.Parent.Enabled);
                         // Events are suppressed while the selection is set programmatically, so
                         // the change handlers do not write back into the configuration or
                         // overwrite the name fields.
@@ -111,7 +111,7 @@ namespace M800_Configuration_Tool
 
                         str = "Line" + (index_address + 1).ToString() + "Ch";
                         ComboBox combox = (ComboBox)Helper.GetControl(m_form_display, str);
-                        combox.Enabled = ((16 + k * 4 + l) < MAX_UI_CHANNELNUM * 6 && combox.Parent.Enabled);
+                        combox.Enabled = ((16 + k * 4 + l) < MAX_UI_MEASNUM && combox.Parent.Enabled);
                         tmp = Helper.DisableControlEvents(combox); //temperaryly disable event
                         if (combox.Enabled)
                         {
@@ -171,7 +171,7 @@ namespace M800_Configuration_Tool
                 String str = "";
                 object tmp;
                 // For example, MAX_UI_CHANNELNUM = 4 gives 24 / 8 + 1 = 4 enabled pages.
-                int range_to_enable = MAX_UI_CHANNELNUM * 6 / 8 + 1;
+                int range_to_enable = MAX_UI_MEASNUM / 8 + 1;
                 for (int i = 0; i < 9; i++)
                 {
                     str = "gBDisplayPage";
@@ -191,7 +191,7 @@ namespace M800_Configuration_Tool
                         ComboBox combox = (ComboBox)Helper.GetControl(m_form_display, str);
                         // Unlike the 4-measurement layout, every line in the group counts. The
                         // line index equals the slot index.
-                        combox.Enabled = (index_address < MAX_UI_CHANNELNUM * 6 && combox.Parent.Enabled);
+                        combox.Enabled = (index_address < MAX_UI_MEASNUM && combox.Parent.Enabled);
                         tmp = Helper.DisableControlEvents(combox); //temperaryly disable event
                         if (combox.Enabled)
                         {
@@ -309,7 +309,7 @@ namespace M800_Configuration_Tool
                 {
                     // Converts the output digit to a zero-based array index. For example, '3' -
                     // '1' = 2.
-                    int index = (int)(measCB.Name[1] - (Char)49);
+                    int index = measCB.Name[1] - (Char)49;
                     form1.m_UpdatePrinter.fAoutMin[index] = (float)Units.ConfigData_Unit_MinIniVal[unit];
                     aoutMinTB.Text = form1.m_UpdatePrinter.fAoutMin[index].ToString();
                 }
@@ -351,7 +351,7 @@ namespace M800_Configuration_Tool
                 TextBox aoutMidTB = (TextBox)Helper.GetControl(m_form_analogoutput, str);
                 if (aoutMidTB.Enabled)
                 {
-                    int index = (int)(measCB.Name[1] - (Char)49);
+                    int index = measCB.Name[1] - (Char)49;
                     form1.m_UpdatePrinter.fAoutMid[index] = (float)Units.ConfigData_Unit_MinIniVal[unit];
                     aoutMidTB.Text = form1.m_UpdatePrinter.fAoutMid[index].ToString();
                 }
@@ -394,7 +394,7 @@ namespace M800_Configuration_Tool
                 TextBox aoutMaxTB = (TextBox)Helper.GetControl(m_form_analogoutput, str);
                 if (aoutMaxTB.Enabled)
                 {
-                    int index = (int)(measCB.Name[1] - (Char)49);
+                    int index = measCB.Name[1] - (Char)49;
                     form1.m_UpdatePrinter.fAoutMax[index] = (float)Units.ConfigData_Unit_MaxIniVal[unit];
                     aoutMaxTB.Text = form1.m_UpdatePrinter.fAoutMax[index].ToString();
                 }
@@ -436,7 +436,7 @@ namespace M800_Configuration_Tool
                 TextBox aoutMax1TB = (TextBox)Helper.GetControl(m_form_analogoutput, str);
                 if (aoutMax1TB.Enabled)
                 {
-                    int index = (int)(measCB.Name[1] - (Char)49);
+                    int index = measCB.Name[1] - (Char)49;
                     form1.m_UpdatePrinter.fAoutMax1[index] = (float)Units.ConfigData_Unit_MaxIniVal[unit];
                     aoutMax1TB.Text = form1.m_UpdatePrinter.fAoutMax1[index].ToString();
                 }
