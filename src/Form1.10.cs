@@ -780,7 +780,7 @@ namespace M800_Configuration_Tool
         /// Equals 10, one past CHANNEL_10 at 9, so it counts the zero-based ids CHANNEL_1 through
         /// CHANNEL_10.
         /// </summary>
-        MAX_CHANNEL_NUM,	// max num of channels in an instrument.  10 so I don't have to change resource file by adding in new items...CHPC510
+        MAX_CHANNEL_NUM,	// max num of channels in an instrument.  10 so I don't have to change resource file by adding in new items
         CHANNEL_NONE =255
     }
     #endregion

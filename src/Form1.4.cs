@@ -967,7 +967,7 @@ namespace M800_Configuration_Tool
                 {
                     // The first 24 bytes of the block are copied to parameter offset 681. This
                     // model type is excluded.
-                    m_UpdateEeprom.CopyArrayToParameterBuffer(0, timeBlock, 681, 24);
+                    m_UpdateEeprom.CopyArrayToParameterBuffer(0, timeBlock, (int)CUpdateEeprom.EEPROM_MFIELD.ADDR_MEAS_TIME_REGION, 24);
                 }
             }
             catch (Exception)

@@ -33,8 +33,9 @@ namespace M800_Configuration_Tool
             // fit in this slot.
             pBuffer[0] = OneChannelMeterActiveSensorType;
             // The arguments appear to be a start index in pBuffer (0), the source array, the
-            // parameter offset (1276) and a length (1), so exactly one byte is copied.
-            m_UpdateEeprom.CopyArrayToParameterBuffer(0, pBuffer, 1276, 1); 
+            // parameter offset (1276, the active sensor type) and a length (1), so exactly one byte
+            // is copied.
+            m_UpdateEeprom.CopyArrayToParameterBuffer(0, pBuffer, (int)CUpdateConfigData.E_EEPROM_ADDR.ONECHANNELMETER_ACTIVESENSORTYPE, 1); 
 
             // The checksum is recalculated after every write to page 4 in this method, so it
             // covers the sensor type byte as well as the measurement fields.

@@ -73,49 +73,49 @@ namespace M800_Configuration_Tool
             //get admin's
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.ADMIN, ref temFavorite);
             // Only the first 4 of the 5 fetched bytes are copied into the slot.
-            Array.Copy(temFavorite, 0, tempPageBuf, 0 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 0 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             // The scratch array is cleared before each call so that bytes the callee leaves
             // untouched do not carry over from the previous user.
             Array.Clear(temFavorite, 0, temFavorite.Length);
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.USER_1, ref temFavorite);
-            Array.Copy(temFavorite, 0, tempPageBuf, 1 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 1 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             Array.Clear(temFavorite, 0, temFavorite.Length);
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.USER_2, ref temFavorite);
-            Array.Copy(temFavorite, 0, tempPageBuf, 2 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 2 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             Array.Clear(temFavorite, 0, temFavorite.Length);
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.USER_3, ref temFavorite);
-            Array.Copy(temFavorite, 0, tempPageBuf, 3 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 3 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             Array.Clear(temFavorite, 0, temFavorite.Length);
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.USER_4, ref temFavorite);
-            Array.Copy(temFavorite, 0, tempPageBuf, 4 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 4 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             Array.Clear(temFavorite, 0, temFavorite.Length);
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.USER_5, ref temFavorite);
-            Array.Copy(temFavorite, 0, tempPageBuf, 5 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 5 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             Array.Clear(temFavorite, 0, temFavorite.Length);
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.USER_6, ref temFavorite);
-            Array.Copy(temFavorite, 0, tempPageBuf, 6 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 6 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             Array.Clear(temFavorite, 0, temFavorite.Length);
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.USER_7, ref temFavorite);
-            Array.Copy(temFavorite, 0, tempPageBuf, 7 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 7 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             Array.Clear(temFavorite, 0, temFavorite.Length);
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.USER_8, ref temFavorite);
-            Array.Copy(temFavorite, 0, tempPageBuf, 8 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 8 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             Array.Clear(temFavorite, 0, temFavorite.Length);
             m_form_usermanagement.GetUserSelectedFavorite(E_USER.USER_9, ref temFavorite);
-            Array.Copy(temFavorite, 0, tempPageBuf, 9 * 4, 4);
+            Array.Copy(temFavorite, 0, tempPageBuf, 9 * CUpdateEeprom.MAX_CONF_FAVITEM, CUpdateEeprom.MAX_CONF_FAVITEM);
 
             // Page 21 starts at 21 * 256 = 5376, and only the 40 favourite bytes are copied there.
             // The rest of the page keeps its contents.
-            m_UpdateEeprom.CopyArrayToParameterBuffer(0, tempPageBuf, 21 * 256, 40);
+            m_UpdateEeprom.CopyArrayToParameterBuffer(0, tempPageBuf, (int)CUpdateEeprom.EEPROM_MFIELD.ADDR_FAV_MENUID, 40);
             // The checksum must follow the copy, or it would describe the old page contents.
             m_UpdateEeprom.CalculateMainBoardPageChecksum(21);
         }

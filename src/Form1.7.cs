@@ -764,7 +764,7 @@ namespace M800_Configuration_Tool
             {
                 // Same layout as the per-form "_lang" sheets: column 1 is the control name, and
                 // columns 2 onward hold the texts.
-                mainform_trnaslations.Clear();
+                mainform_translations.Clear();
                 DataTable returnTable = ReadXMLTable("MainForm");
 
                 foreach (DataRow row in returnTable.Rows)
@@ -776,14 +776,14 @@ namespace M800_Configuration_Tool
                         continue;
                     }
                     Dictionary<string, List<string>> dictLines;
-                    if (mainform_trnaslations.ContainsKey(ctrlName))
+                    if (mainform_translations.ContainsKey(ctrlName))
                     {
-                        dictLines = mainform_trnaslations[ctrlName];
+                        dictLines = mainform_translations[ctrlName];
                     }
                     else
                     {
                         dictLines = new Dictionary<string, List<string>>();
-                        mainform_trnaslations.Add(ctrlName, dictLines);
+                        mainform_translations.Add(ctrlName, dictLines);
                     }
 
                     List<string> lines = new List<string>();
@@ -849,30 +849,30 @@ namespace M800_Configuration_Tool
             for (int i = 0; i < 52; i++)
             {
                 string name = string.Format("Line{0}M", i + 1);
-                ComboBox ctrl = (ComboBox)(object)Helper.GetControl<FormDisplay>(m_form_display, name);
+                ComboBox ctrl = (ComboBox)Helper.GetControl<FormDisplay>(m_form_display, name);
                 CtrlsNotInXML.Add(ctrl);
             }
 
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < CUpdateEeprom.MAX_CONF_AOUT; i++)
             {
                 string name = string.Format("a{0}Measure", i + 1);
-                ComboBox ctrl = (ComboBox)(object)Helper.GetControl<FormAnalogOutput>(m_form_analogoutput, name);
+                ComboBox ctrl = (ComboBox)Helper.GetControl<FormAnalogOutput>(m_form_analogoutput, name);
 
                 CtrlsNotInXML.Add(ctrl);
             }
 
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < CUpdateEeprom.MAX_CONF_AOUT; i++)
             {
                 string name = string.Format("a{0}Relay", i + 1);
-                ComboBox ctrl = (ComboBox)(object)Helper.GetControl<FormAnalogOutput>(m_form_analogoutput, name);
+                ComboBox ctrl = (ComboBox)Helper.GetControl<FormAnalogOutput>(m_form_analogoutput, name);
 
                 CtrlsNotInXML.Add(ctrl);
             }
 
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < CUpdateEeprom.MAX_CONF_SP; i++)
             {
                 string name = string.Format("sp{0}Meas", i + 1);
-                ComboBox ctrl = (ComboBox)(object)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, name);
+                ComboBox ctrl = (ComboBox)Helper.GetControl<FormSetpointRelay>(m_form_setpointrelay, name);
 
                 CtrlsNotInXML.Add(ctrl);
             }
@@ -880,7 +880,7 @@ namespace M800_Configuration_Tool
             for (int i = 0; i < 36; i++)
             {
                 string name = string.Format("RS485Line{0}M", i + 1);
-                ComboBox ctrl = (ComboBox)(object)Helper.GetControl<FormRS485>(m_form_RS485, name);
+                ComboBox ctrl = (ComboBox)Helper.GetControl<FormRS485>(m_form_RS485, name);
 
                 CtrlsNotInXML.Add(ctrl);
             }
@@ -888,7 +888,7 @@ namespace M800_Configuration_Tool
             for (int i = 0; i < 4; i++)
             {
                 string name = string.Format("alarmCh{0}Relay", i + 1);
-                ComboBox ctrl = (ComboBox)(object)Helper.GetControl<FormSensorAlarm>(m_form_sensoralarm, name);
+                ComboBox ctrl = (ComboBox)Helper.GetControl<FormSensorAlarm>(m_form_sensoralarm, name);
 
                 CtrlsNotInXML.Add(ctrl);
             }

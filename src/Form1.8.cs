@@ -41,7 +41,7 @@ namespace M800_Configuration_Tool
 
                 // Main form controls come first; a name that GetControlWithName cannot resolve is
                 // handed to translateCtrl as whatever that lookup returns.
-                foreach (var main in mainform_trnaslations)
+                foreach (var main in mainform_translations)
                 {
                     translateCtrl((GetControlWithName(this, main.Key)), main.Value, pre, post);
                 }
@@ -407,7 +407,7 @@ namespace M800_Configuration_Tool
                 Relays.ResetFlag();
                 // Eight set-point relays are always set; when the meter reports fewer, the rest
                 // are marked unused with 0.
-                for (int i = 0; i < 8; ++i)
+                for (int i = 0; i < CUpdateEeprom.MAX_CONF_SP; ++i)
                 {
                     string stringTmp = string.Format("sp{0}UsedRelay",(i+1));
                     if (m_UpdatePrinter.bSPRelay.Length > i)

@@ -140,7 +140,7 @@ namespace M800_Configuration_Tool
             // Each channel owns 8 bytes of bISMChannelAlarmEvents, and channel N starts at (N - 1)
             // * 8. Channel 4 therefore takes bytes 24 to 31, so the source array needs at least 32
             // bytes.
-            Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, (int)24, bTempArray, (int)0, (int)8); // 24 needed CHANNEL_4
+            Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, 24, bTempArray, 0, 8); // 24 needed CHANNEL_4
             // Alarms are cleared before SetAlarmChecked, so a flag that is off in the buffer does
             // not stay ticked from an earlier load.
             this.m_form_sensoralarm.ResetAllAlarms(E_CHANNELID.CHANNEL_4);
@@ -153,7 +153,7 @@ namespace M800_Configuration_Tool
 
             byte[] bTempArray = new byte[8];// 8 needed 
             // Channel 3 takes bytes 16 to 23.
-            Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, (int)16, bTempArray, (int)0, (int)8);// 16 needed CHANNEL_3
+            Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, 16, bTempArray, 0, 8);// 16 needed CHANNEL_3
             this.m_form_sensoralarm.ResetAllAlarms(E_CHANNELID.CHANNEL_3);
             this.m_form_sensoralarm.EnableDisableChannel3SensorAlarmCheckBox();
             this.m_form_sensoralarm.SetAlarmChecked(E_CHANNELID.CHANNEL_3, bTempArray);
@@ -164,7 +164,7 @@ namespace M800_Configuration_Tool
         {
             byte[] bTempArray = new byte[8];// 8 needed 
             // Channel 2 takes bytes 8 to 15.
-            Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, (int)8, bTempArray, (int)0, (int)8);// 8 needed CHANNEL_2
+            Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, 8, bTempArray, 0, 8);// 8 needed CHANNEL_2
             this.m_form_sensoralarm.ResetAllAlarms(E_CHANNELID.CHANNEL_2);
             this.m_form_sensoralarm.EnableDisableChannel2SensorAlarmCheckBox();
             this.m_form_sensoralarm.SetAlarmChecked(E_CHANNELID.CHANNEL_2, bTempArray);
@@ -175,7 +175,7 @@ namespace M800_Configuration_Tool
         {
             byte[] bTempArray = new byte[8];// 8 needed 
             // Channel 1 takes the first 8 bytes, from offset 0.
-            Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, bTempArray, (int)8);
+            Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, bTempArray, 8);
             this.m_form_sensoralarm.ResetAllAlarms(E_CHANNELID.CHANNEL_1);
             this.m_form_sensoralarm.EnableDisableChannel1SensorAlarmCheckBox();
             this.m_form_sensoralarm.SetAlarmChecked(E_CHANNELID.CHANNEL_1, bTempArray);
@@ -195,10 +195,10 @@ namespace M800_Configuration_Tool
             switch (OneChannelMeterActiveSensorType)
             {
                 case 0://CSENSORTYPE_ISM
-                    Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, bTempArray, (int)8);
+                    Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, bTempArray, 8);
                     break;
                 case 1://CSENSORTYPE_LDO
-                    Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, (int)8, bTempArray, (int)0, (int)8);
+                    Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, 8, bTempArray, 0, 8);
                     break;
                 case 2://CSENSORTYPE_COND ,
                     // These alarm checkboxes are disabled only for a COND sensor. The other types
@@ -211,7 +211,7 @@ namespace M800_Configuration_Tool
                     this.m_form_sensoralarm.ch1AlarmTtm.Enabled = false;
                     this.m_form_sensoralarm.ch1AlarmClave.Enabled = false;
                     this.m_form_sensoralarm.ch1AlarmCondCDeviation.Enabled = false;
-                    Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, (int)16, bTempArray, (int)0, (int)8);
+                    Array.Copy(m_UpdatePrinter.bISMChannelAlarmEvents, 16, bTempArray, 0, 8);
                     break;
             }
 
@@ -224,7 +224,7 @@ namespace M800_Configuration_Tool
             {
                 // One option array is shared by every combo, so all 36 lines offer the same
                 // channel choices, up to MAX_UI_CHANNELNUM.
-                object[] cMeasChNameList9 = GetChanOption(m_modelOP.MAX_UI_CHANNELNUM);
+                object[] channelOptions = GetChanOption(m_modelOP.MAX_UI_CHANNELNUM);
 
                 // The controls are found by name, RS485Line1Ch to RS485Line36Ch. If any of them is
                 // missing, the cast or lookup throws, the catch below ends the loop, and the
@@ -236,7 +236,7 @@ namespace M800_Configuration_Tool
                     sLine += "Ch";
                     ComboBox tmpCtrl = (ComboBox)Helper.GetControl<FormRS485>(m_form_RS485, sLine);
                     tmpCtrl.Items.Clear();
-                    tmpCtrl.Items.AddRange(cMeasChNameList9);
+                    tmpCtrl.Items.AddRange(channelOptions);
                 }
             }
             catch (System.Exception)
@@ -352,12 +352,12 @@ namespace M800_Configuration_Tool
                 // and iUserAccess.
                 for (int Index = 0; Index < 10; Index++)
                 {
-                    for (int Index2 = 0; Index2 < 4; Index2++)
+                    for (int Index2 = 0; Index2 < CUpdateEeprom.MAX_CONF_FAVITEM; Index2++)
                     {
                         // Favourites are stored as 4 menu ids per user, 10 users in a row, so user
                         // Index slot Index2 sits at Index * 4 + Index2. For example, user 2 slot 3
                         // is byte 11, and the admin uses bytes 0 to 3.
-                        E_MENUITEM_ID menuItemID = (E_MENUITEM_ID)this.m_UpdatePrinter.bfFavoriteMenuId[Index * 4 + Index2];
+                        E_MENUITEM_ID menuItemID = (E_MENUITEM_ID)this.m_UpdatePrinter.bfFavoriteMenuId[Index * CUpdateEeprom.MAX_CONF_FAVITEM + Index2];
                         // A menu id of 0 marks an empty favourite slot, so no checkbox is ticked
                         // for it.
                         if ((int)menuItemID > 0)
@@ -446,7 +446,7 @@ namespace M800_Configuration_Tool
             = new Dictionary<string, Dictionary<string, Dictionary<string, List<string>>>>();
         private static Dictionary<string, string> message_translations = new Dictionary<string, string>();
         private static Dictionary<string, string> controltip_translation = new Dictionary<string, string>();
-        private static Dictionary<string, Dictionary<string, List<string>>> mainform_trnaslations
+        private static Dictionary<string, Dictionary<string, List<string>>> mainform_translations
             = new Dictionary<string, Dictionary<string, List<string>>>();
         private static Dictionary<string, string> ch_translations = new Dictionary<string, string>();
         private static Dictionary<string, string> unit_translations = new Dictionary<string, string>();
