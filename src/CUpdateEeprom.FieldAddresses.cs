@@ -253,10 +253,10 @@ namespace M800_Configuration_Tool
             /// </summary>
             ADDR_COND_LINEAR_25_COEF = 2048, //144
             ADDR_COND_STABILITY = 2192, //36
-            ADDR_CO2_SALINITY = 2228, //144
-            ADDR_CO2_HCO3 = 2372, //24
+            ADDR_CO2_SALINITY = 2228, //24
+            ADDR_CO2_HCO3 = 2252, //24
 
-            ADDR_PAGE_8_RESERVE = 2396,
+            ADDR_PAGE_8_RESERVE = 2276,
             /// <summary>
             /// 0x800 + 254 = 2302, so this CRC sits at its page end like the others.
             /// </summary>

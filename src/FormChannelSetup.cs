@@ -493,11 +493,10 @@ namespace M800_Configuration_Tool
             mainform = mb;
             m_modelOP = mainform.m_modelOP;
             InitializeComponent();
-            // Reflection over public fields only sees members declared public. The designer
-            // controls above are internal, so this loop finds them only if they are public
-            // elsewhere in the partial class. It must run after InitializeComponent, because
-            // before that the fields are still null.
-            foreach (var field in this.GetType().GetFields())
+            // The designer controls above are internal, so non-public fields are asked for too.
+            // It must run after InitializeComponent, because before that the fields are still
+            // null.
+            foreach (var field in this.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
             {
                 var o = field.GetValue(this);
                 if (o is TextBox)

@@ -281,9 +281,9 @@ namespace M800_Configuration_Tool
             mainform = mb;
             m_modelOP = mainform.m_modelOP;
             InitializeComponent();
-            // Only public fields are returned here, so the internal designer boxes keep their
-            // shortcuts, as on the other sub forms.
-            foreach (System.Reflection.FieldInfo field in this.GetType().GetFields())
+            // The designer boxes are internal, so non-public fields are asked for too; pasting
+            // would get past the key filters below.
+            foreach (System.Reflection.FieldInfo field in this.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
             {
                 object o = field.GetValue(this);
                 if (o is TextBox)

@@ -343,7 +343,7 @@ namespace M800_Configuration_Tool
             InitializeComponent();
             // Must run after InitializeComponent. Before that, the control fields still hold null
             // and the type test would match none of them.
-            foreach (System.Reflection.FieldInfo tmp in this.GetType().GetFields())
+            foreach (System.Reflection.FieldInfo tmp in this.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
             {
                 object oTmp = tmp.GetValue(this);
                 // With shortcuts off, Ctrl+V and the context menu cannot paste into the box.
@@ -516,10 +516,10 @@ namespace M800_Configuration_Tool
         private static void O3ConcMax_Leave(TextBox sender, TextBox minTextBox,
             ref ushort data)
         {
-            // There is no try/catch here, unlike the temperature checks. An empty or non-numeric
-            // min text, or one outside 0 to 65535, makes Convert.ToUInt16 throw out of this
-            // method. Otherwise the accepted values lie above the current min, up to 1020.
-            ushort min = Convert.ToUInt16(minTextBox.Text);
+            // The accepted values lie above the current min, up to 1020. Like an empty CIP box in
+            // the temperature checks, a min text that is no number leaves the plain range.
+            ushort min;
+            ushort.TryParse(minTextBox.Text, out min);
             Helper.InputNumberValueExcludeMin(sender, ref data, "",
                 min, (ushort)1020);
         }
@@ -527,9 +527,11 @@ namespace M800_Configuration_Tool
         private static void O3ConcMin_Leave(TextBox sender, TextBox maxTextBox,
             ref ushort data)
         {
-            // Same parse rule as O3ConcMax_Leave, also with no catch. The lower bound 0 goes to
-            // the exclude-min check, and the upper bound is the current max text.
-            ushort max = Convert.ToUInt16(maxTextBox.Text);
+            // Same parse rule as O3ConcMax_Leave. The lower bound 0 goes to the exclude-min check,
+            // and the upper bound is the current max text, or 1020 when that is no number.
+            ushort max;
+            if (!ushort.TryParse(maxTextBox.Text, out max))
+                max = 1020;
             Helper.InputNumberValueExcludeMin(sender, ref data, "",
                 (ushort)0, max);
         }

@@ -15,10 +15,10 @@ namespace M800_Configuration_Tool
             m_modelOP = mainform.m_modelOP;
             InitializeComponent();
 
-            // Only public fields are visited here. Turning off ShortcutsEnabled removes clipboard
-            // shortcuts and the context menu, so text can only be typed and has to pass the
-            // KeyPress filters below.
-            foreach (FieldInfo fi in this.GetType().GetFields())
+            // Every text box field, the internal designer ones included, is visited here. Turning
+            // off ShortcutsEnabled removes clipboard shortcuts and the context menu, so text can
+            // only be typed and has to pass the KeyPress filters below.
+            foreach (FieldInfo fi in this.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
             {
                 object obj = fi.GetValue(this);
                 if (obj is TextBox)

@@ -66,10 +66,10 @@ namespace M800_Configuration_Tool
                     control5.Enabled = false;
                 string name6 = str1 + "pHTTMInitial";
                 TextBox control6 = (TextBox)Helper.GetControl<FormISMSetup>(m_form_ISMSetup, name6);
-                // The TTM field is enabled by its channel's sensor type and refreshed only then; a
-                // channel the model lacks has no values, so its field is disabled like the others.
-                if (!flag)
-                    control6.Enabled = false;
+                // A channel the model lacks has no values, so its TTM field is disabled like the
+                // others; on channels 1 and 2 it follows the sensor type as their sensor handlers
+                // set it.
+                control6.Enabled = flag && (index1 > 1 || m_form_channelsetup.bChSensorType[index1] != 0);
                 if (control6.Enabled)
                     control6.Text = form1.m_UpdatePrinter.fpHTTMInitialValue[index1].ToString();
                 string name7 = str1 + "pHACTInitial";

@@ -396,10 +396,9 @@ namespace M800_Configuration_Tool
 
                 ctrlName = prefix + "pHTTMInitial";
                 TextBox txtTTMInitial = (TextBox)Helper.GetControl<FormISMSetup>(m_form_ISMSetup, ctrlName);
-                // The field is enabled by the channel's sensor type and filled only then; the
-                // field of a channel the model lacks is disabled like the others.
-                if (!Enabled)
-                    txtTTMInitial.Enabled = false;
+                // The field of a channel the model lacks is disabled like the others; on channels
+                // 1 and 2 it follows the sensor type as their sensor handlers set it.
+                txtTTMInitial.Enabled = Enabled && (i > 1 || m_form_channelsetup.bChSensorType[i] != 0);
                 if (txtTTMInitial.Enabled)
                 {
                     txtTTMInitial.Text = form1.m_UpdatePrinter.fpHTTMInitialValue[(int)form1.OneChannelMeterActiveSensorType].ToString();

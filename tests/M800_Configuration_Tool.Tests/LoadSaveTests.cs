@@ -194,6 +194,7 @@ namespace M800_Configuration_Tool.Tests
                 Tuple.Create("instrumentTag", (object)"TANK-7"), // ... display setup: tag ...
                 Tuple.Create("bkTime", (object)"15"),           // ... and light time
                 Tuple.Create("ch1CO2Salinity", (object)"2.5"),  // Parameter, CO2
+                Tuple.Create("ch2CO2HCO3", (object)"0.25"),
                 Tuple.Create("user1ID", (object)"bob"),         // User
             };
             var expected = new Dictionary<int, byte[]>
@@ -209,6 +210,7 @@ namespace M800_Configuration_Tool.Tests
                 { Addr(M_ID.ID_FS_TAG), Text("TANK-7", 13) },
                 { Addr(M_ID.ID_FS_BACKLIGHT_TIME), BitConverter.GetBytes(15u) },
                 { Addr(M_ID.ID_FS_CO2_SALINITY), BitConverter.GetBytes(2.5f) },
+                { Addr(M_ID.ID_FS_CO2_HCO3, 1), BitConverter.GetBytes(0.25f) },
                 { Addr(M_ID.ID_FS_USER_ID) + 22, Text("bob", 9) },
             };
             foreach (var edit in edits)
@@ -263,6 +265,11 @@ namespace M800_Configuration_Tool.Tests
             Assert.Equal(Form1.GetMessageTranslation("Message1").Replace("#", "0 ~ 32"), seen.Single().Text);
             Assert.Equal("32", Shown("intensityMax"));
             Assert.Equal(32u, MainWindow.OnUi(() => form.m_UpdatePrinter.bMaxIntensity));
+
+            // An O3 maximum left while the minimum box is empty is checked against the plain range.
+            MainWindow.OnUi(() => { form.m_form_ISMSetup.ch1O3ConcMin.Text = ""; form.m_form_ISMSetup.ch1O3Conc.Text = "500"; });
+            Assert.Empty(MainWindow.Drive("ch1O3Conc_Leave", d => "OK", target: form.m_form_ISMSetup));
+            Assert.Equal((ushort)500, MainWindow.OnUi(() => form.m_UpdatePrinter.iO3ConcMax[0]));
         }
 
         /// <summary>

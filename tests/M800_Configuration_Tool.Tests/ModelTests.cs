@@ -116,7 +116,7 @@ namespace M800_Configuration_Tool.Tests
         /// <summary>
         /// One model per family (water, process, one-channel mixed, bus): the System tab names the
         /// loaded model, and its channels, ISM channels, analog outputs, relays and tabs follow
-        /// its part number.
+        /// its part number, also after the one-channel model was loaded.
         /// </summary>
         [Theory]
         [InlineData("58000802", "Transmitter M800 Water 2-CH", 4, 2, 8, 8, "tabPage_bus")]
@@ -127,6 +127,7 @@ namespace M800_Configuration_Tool.Tests
             int aouts, int relays, string closedTabs)
         {
             Form1 form = MainWindow.Form;
+            Load(MakeFolder("30026633"));           // after the one-channel model
             Load(MakeFolder(pn));
 
             Assert.Equal(name, MainWindow.OnUi(() => form.m_form_system.transMitterModel.Text));
@@ -135,6 +136,8 @@ namespace M800_Configuration_Tool.Tests
             Assert.Equal(channels, ChannelTabs());
             Assert.Equal(ismChannels, Enabled(form.m_form_sensoralarm, "alarmCh{0}Relay", 4));
             Assert.Equal(ismChannels, Enabled(form.m_form_ISMSetup, "ch{0}pHACTInitial", 4));
+            // A pH sensor (the blank type) keeps TTM off on channels 1 and 2.
+            Assert.Equal(Math.Max(0, ismChannels - 2), Enabled(form.m_form_ISMSetup, "ch{0}pHTTMInitial", 4));
             Assert.Equal(aouts, Enabled(form.m_form_analogoutput, "a{0}Relay", 8));
             Assert.Equal(relays, Enabled(form.m_form_setpointrelay, "r{0}state", 8));
             Assert.Equal(AllTabs.Except(closedTabs.Split(' ')), OpeningTabs());

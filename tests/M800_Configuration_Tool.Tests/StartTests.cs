@@ -23,6 +23,11 @@ namespace M800_Configuration_Tool.Tests
             }
             Assert.IsType<FormSystem>(form.GetSubForm<FormSystem>());
             Assert.Same(form.tabPage_system, form.GetSubForm<FormSystem>().Parent);
+            // Their text boxes take no pasted text, which would pass round the key filters.
+            foreach (TextBox box in new[] { form.m_form_ISMSetup.ch1O3Conc, form.m_form_parameter.ch1IP, form.m_form_channelsetup.ch1m1Time, form.m_form_display.bkTime })
+            {
+                Assert.False(box.ShortcutsEnabled, box.Name);
+            }
         }
 
         [Fact]
